@@ -6,6 +6,7 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
+using PRILAFEN;
 
 public class Color_Form : Form
 {
@@ -36,6 +37,11 @@ public class Color_Form : Form
     public RadioButton rb_Primary;
     public Button bt_BackgroundColor;
     public Container components;
+
+    public Color_Form()
+    {
+        InitializeComponent();
+    }
 
     public int Init()
     {

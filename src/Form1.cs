@@ -5,6 +5,7 @@ using System.IO;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
 using fuelcalc;
+using PRILAFEN;
 
 public partial class Form1 : System.Windows.Forms.Form
 {

@@ -88,6 +88,164 @@ public partial class OptTT : Form {
 		GC.KeepAlive(this);
 	}
 	
+	public OptTT() {
+		this.InitializeComponent();
+	}
+	
+	/// <summary>
+	/// Gives the ThinType, BBRegion and BBSeason columns the items of the main form's combos.
+	/// </summary>
+	public void Set_ComboItems(Object[] oa_Thin, Object[] oa_Reg, Object[] oa_Sea) {
+		this.ThinType.Items.AddRange(oa_Thin);
+		this.BBRegion.Items.AddRange(oa_Reg);
+		this.BBSeason.Items.AddRange(oa_Sea);
+	}
+	
+	/// <summary>
+	/// Puts a few default retention rows in RetPri: factors for status, crown class, crown ratio
+	/// and diameter, and no species group.
+	/// </summary>
+	public void RetPri_LoadDefault() {
+		this.RetPri.Rows.Clear();
+		this.RetPri.Rows.Add(false, "Default", "Keep healthy, large, dominant trees", "1", "0.5", "0.2", "0", "1", "0.8", "0.4", "1", "0.1", "0.8", "0.5", "0.4", "1", "1", "_None");
+		this.RetPri.Rows.Add(false, "LargeTrees", "Keep the largest trees", "0.5", "0.5", "0.5", "0", "0.5", "0.5", "0.5", "0.5", "0.5", "0.5", "0.5", "0.4", "0", "1", "_None");
+		this.RetPri.Rows.Add(false, "FullCrowns", "Keep trees with full crowns", "0.5", "0.3", "0.1", "0", "0.6", "0.6", "0.3", "0.6", "0.1", "0.6", "0.3", "0.5", "1", "0.2", "_None");
+		this.RetPri.CurrentCell = this.RetPri.Rows[0].Cells[1];
+	}
+	
+	/// <summary>
+	/// Fills the main form's retention combo from the grid's names, keeping the choice if it is
+	/// still there.
+	/// </summary>
+	public void RetPri_Form1ComboBoxLoad() {
+		String s_Sel = this._cb_RetPri.Text;
+		this._cb_RetPri.Items.Clear();
+		for (int i = 0; i < this.RetPri.RowCount - 1; i++) {
+			this._cb_RetPri.Items.Add(this.RetPri.Rows[i].Cells[1].FormattedValue.ToString());
+		}
+		int j = this._cb_RetPri.FindStringExact(s_Sel);
+		if (this._cb_RetPri.Items.Count > 0) {
+			this._cb_RetPri.SelectedIndex = j >= 0 ? j : 0;
+		}
+	}
+	
+	/// <summary>
+	/// Fills the main form's treatment combo from the treatment grid's names.
+	/// </summary>
+	public void Treatment_ComboBoxLoad() {
+		String s_Sel = this._cb_Treatment.Text;
+		this._cb_Treatment.Items.Clear();
+		for (int i = 0; i < this._dgTreatments.RowCount - 1; i++) {
+			this._cb_Treatment.Items.Add(this._dgTreatments.Rows[i].Cells[0].FormattedValue.ToString());
+		}
+		this._cb_Treatment.Text = this._cb_Treatment.FindStringExact(s_Sel) >= 0 ? s_Sel : "";
+	}
+	
+	/// <summary>
+	/// Checks the cells of a grid: a name in column iNam, numbers in columns iFirst to iLast
+	/// (within 0 to 1 when b_Factor). Bad cells turn red. Returns the message, or null.
+	/// </summary>
+	public String Grid_Verify(DataGridView dg, int iNam, int iFirst, int iLast, bool b_Factor) {
+		int iBad = 0;
+		for (int i = 0; i < dg.RowCount - 1; i++) {
+			for (int j = iNam; j <= iLast; j++) {
+				if (j > iNam && j < iFirst) {
+					continue;
+				}
+				String s = fuelcalc.Utilities._DGV_GetValue(dg, i, j).Trim();
+				float f;
+				bool b_Ok = j == iNam ? s != "" : float.TryParse(s, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out f) && (!b_Factor || (f >= 0 && f <= 1));
+				dg.Rows[i].Cells[j].Style.BackColor = b_Ok ? Color.Empty : Color.Red;
+				if (!b_Ok) {
+					iBad++;
+				}
+			}
+		}
+		if (iBad == 0) {
+			return null;
+		}
+		return iBad + " cell(s) marked in red are not valid." + (b_Factor ? "\nRetention Priority Factors must be a value from 0 to 1." : "\nEnter numbers where numbers belong.");
+	}
+	
+	public String Treatment_Verify() {
+		String s = this.Grid_Verify(this._dgTreatments, 0, 2, 17, false);
+		this.Treatment_ComboBoxLoad();
+		return s;
+	}
+	
+	public String RetPri_Verify() {
+		String s = this.Grid_Verify(this.RetPri, 1, 3, 16, true);
+		this.RetPri_Form1ComboBoxLoad();
+		return s;
+	}
+	
+	private void _btTreatVerify_Click(Object sender, EventArgs e) {
+		String s = this.Treatment_Verify();
+		if (s != null) {
+			MessageBox.Show(this, s, "Treatments");
+		}
+	}
+	
+	private void _btRetPri_Verify_Click(Object sender, EventArgs e) {
+		String s = this.RetPri_Verify();
+		if (s != null) {
+			MessageBox.Show(this, s, "Retention Priority");
+		}
+	}
+	
+	private void _btTreat_LoadDef_Click(Object sender, EventArgs e) {
+	}
+	
+	private void _dgTreatments_RowsRemoved(Object sender, DataGridViewRowsRemovedEventArgs e) {
+		this.Treatment_Delete();
+	}
+	
+	/// <summary>
+	/// A text report of a grid: its header and its rows, one per line.
+	/// </summary>
+	public static String Grid_Text(DataGridView dg, int iFirst) {
+		System.Text.StringBuilder sb = new System.Text.StringBuilder();
+		for (int i = -1; i < dg.RowCount - 1; i++) {
+			for (int j = iFirst; j < dg.ColumnCount; j++) {
+				String s = i < 0 ? dg.Columns[j].HeaderText.Trim() : fuelcalc.Utilities._DGV_GetValue(dg, i, j);
+				sb.Append(String.Format(j == iFirst ? "{0,-14}" : "{0,13}", s.Length > 12 && j != iFirst ? s.Substring(0, 12) : s));
+			}
+			sb.AppendLine();
+		}
+		return sb.ToString();
+	}
+	
+	/// <summary>
+	/// Shows the Settings report ("Treatment"): both grids and the CBD settings in a Rep_Form.
+	/// </summary>
+	public Rep_Form Report_Mngr(String s_Rep) {
+		Rep_Form rf = new Rep_Form();
+		RichTextBox rtb = new RichTextBox();
+		rtb.Text = "Settings Report - " + s_Rep + "\n\nTreatments\n" + Grid_Text(this._dgTreatments, 0) + "\nRetention Priorities\n" + Grid_Text(this.RetPri, 1)
+			+ "\nCBD Threshold " + this._txCBDThres.Text + " kg/m3   Layer Width " + this._txLayerWidth.Text + " ft   RunAvg-Spread " + this._txRASpread.Text + " ft\n";
+		rf.DisplayText(rtb);
+		rf.Set_TitLand("Settings Report", true);
+		rf.Text = "Settings Report";
+		rf.Show();
+		GC.KeepAlive(this);
+		return rf;
+	}
+	
+	/// <summary>
+	/// Writes the treatment grid to a csv file.
+	/// </summary>
+	public void Treatment_CSV_Write(String s_FN) {
+		System.Text.StringBuilder sb = new System.Text.StringBuilder();
+		for (int i = -1; i < this._dgTreatments.RowCount - 1; i++) {
+			String[] sa = new String[this._dgTreatments.ColumnCount];
+			for (int j = 0; j < sa.Length; j++) {
+				sa[j] = i < 0 ? this._dgTreatments.Columns[j].HeaderText.Trim() : fuelcalc.Utilities._DGV_GetValue(this._dgTreatments, i, j);
+			}
+			sb.AppendLine(String.Join(",", sa));
+		}
+		System.IO.File.WriteAllText(s_FN, sb.ToString());
+	}
+	
 	protected override void Dispose(bool disposing) {
 		try {
 			if (disposing && this.components != null) {

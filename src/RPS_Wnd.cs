@@ -158,6 +158,133 @@ public partial class RPS_Wnd : Form
 		this.GrpGrid_Load(s_GrpNam);
 	}
 
+	public RPS_Wnd()
+	{
+		this.InitializeComponent();
+	}
+
+	//***************************************************
+	// Procedure: GrpGrid_Load()
+	//
+	// Purpose: To fill the grid with the rows of a group from the group file.
+	//***************************************************
+	public unsafe void GrpGrid_Load(string s_GrpNam)
+	{
+		this._dgSpecies.Rows.Clear();
+		sbyte* cr = stackalloc sbyte[5 * 256];
+		foreach (string[] sa in Module1.GrpFile_Read())
+		{
+			if (sa[0] != s_GrpNam) continue;
+			for (int i = 0; i < 5; i++) fuelcalc.Utilities._StrToChar(sa[i], cr + i * 256);
+			this.GrpGrid_PutRow(cr, cr + 256, cr + 512, cr + 768, cr + 1024);
+		}
+	}
+
+	//***************************************************
+	// Procedure: GrpGrid_Save()
+	//
+	// Purpose: To write the grid's rows as a group in the group file.
+	//***************************************************
+	public void GrpGrid_Save(string s_GrpNam)
+	{
+		if (s_GrpNam == "")
+		{
+			MessageBox.Show("Please enter a Group Name");
+			return;
+		}
+		var l = Module1.GrpFile_Read();
+		l.RemoveAll(sa => sa[0] == s_GrpNam);
+		for (int i = 0; i < this._dgSpecies.RowCount - 1; i++)
+		{
+			this.GrpGrid_PutGrpName(i, s_GrpNam);
+			string[] sa = new string[5];
+			sa[0] = s_GrpNam;
+			for (int j = 0; j < 4; j++) sa[j + 1] = fuelcalc.Utilities._DGV_GetValue(this._dgSpecies, i, j);
+			l.Add(sa);
+		}
+		Module1.GrpFile_Write(l);
+	}
+
+	//***************************************************
+	// Procedure: GrpName_Add()
+	//
+	// Purpose: To list a new group name here and in the retention grid's group column.
+	//***************************************************
+	public void GrpName_Add(string s_GrpNam)
+	{
+		if (this._cbGrpNam.FindStringExact(s_GrpNam) < 0)
+			this._cbGrpNam.Items.Add(s_GrpNam);
+		if (!this._cbSpeGrp.Items.Contains(s_GrpNam))
+			this._cbSpeGrp.Items.Add(s_GrpNam);
+	}
+
+	//***************************************************
+	// Procedure: Ask_Name()
+	//
+	// Purpose: To ask the user for a group name; "" when cancelled.
+	//***************************************************
+	public static string Ask_Name(string s_Title)
+	{
+		using (Form f = new Form())
+		{
+			TextBox tx = new TextBox();
+			Button bt = new Button();
+			tx.Location = new Point(12, 12);
+			tx.Size = new Size(200, 20);
+			bt.Location = new Point(220, 10);
+			bt.Text = "OK";
+			bt.DialogResult = DialogResult.OK;
+			f.Text = s_Title;
+			f.ClientSize = new Size(310, 44);
+			f.Controls.Add(tx);
+			f.Controls.Add(bt);
+			f.AcceptButton = bt;
+			return f.ShowDialog() == DialogResult.OK ? tx.Text.Trim() : "";
+		}
+	}
+
+	public void Menu_SaveAs()
+	{
+		string s = Ask_Name("Save Group As");
+		if (s == "") return;
+		this.GrpGrid_Save(s);
+		this.GrpName_Add(s);
+		this._cbGrpNam.SelectedIndex = this._cbGrpNam.FindStringExact(s);
+	}
+
+	//***************************************************
+	// Procedure: Delete()
+	//
+	// Purpose: To remove the chosen group from the file and the lists; retention rows
+	//  that named it fall back to _None.
+	//***************************************************
+	public void Delete()
+	{
+		string s_GrpNam = this._cbGrpNam.Text;
+		if (s_GrpNam == "") return;
+		var l = Module1.GrpFile_Read();
+		l.RemoveAll(sa => sa[0] == s_GrpNam);
+		Module1.GrpFile_Write(l);
+		this._cbGrpNam.Items.Remove(s_GrpNam);
+		this._dgSpecies.Rows.Clear();
+		if (this._dgvRetPri.CurrentCell == null) this._dgvRetPri.CurrentCell = this._dgvRetPri.Rows[0].Cells[1];
+		this.GrpLisBox_OptTTDelete(s_GrpNam);
+	}
+
+	private void newGroupToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		string s = Ask_Name("New Group");
+		if (s == "") return;
+		this.GrpName_Add(s);
+		this._cbGrpNam.SelectedIndex = this._cbGrpNam.FindStringExact(s);
+		this._dgSpecies.Rows.Clear();
+	}
+
+	private void duplicateGroupToolStripMenuItem_Click(object sender, EventArgs e)
+	{
+		this.Menu_SaveAs();
+	}
+
 	private void RPS_Wnd_Load(object sender, EventArgs e)
 	{
 	}

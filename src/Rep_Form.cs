@@ -48,6 +48,11 @@ public class Rep_Form : System.Windows.Forms.Form
 	private ToolStripMenuItem saveToolStripMenuItem;
 	private System.ComponentModel.IContainer components;
 
+	public Rep_Form()
+	{
+		InitializeComponent();
+	}
+
 	/// <summary>
 	/// copies the Rtf in a richtextbox and the dispays it.
 	/// </summary>

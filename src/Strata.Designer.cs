@@ -7,6 +7,11 @@ using System.Runtime.ExceptionServices;
 
 public class Strata : Form
 {
+    public Strata()
+    {
+        InitializeComponent();
+    }
+
     //Form overrides dispose to clean up the component list.
     [HandleProcessCorruptedStateExceptions]
     protected override void Dispose(bool disposing)

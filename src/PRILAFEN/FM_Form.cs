@@ -8,6 +8,11 @@ namespace PRILAFEN
     {
         #region ================ FireMon Export Form ================
 
+        public FM_Form()
+        {
+            InitializeComponent();
+        }
+
         // *************** Form Events ***************
         private void _btOpen_Click(object sender, EventArgs e)
         {

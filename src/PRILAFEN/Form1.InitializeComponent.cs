@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 
-namespace PRILAFEN{
     partial class Form1{
 							/// <summary>
 							/// Add order sets z-order; EndInit and ResumeLayout must stay last.
@@ -192,4 +191,3 @@ namespace PRILAFEN{
 								this.PerformLayout();
 							}
     }
-}

@@ -42,6 +42,106 @@ namespace PRILAFEN
         /// Order matters: the data pointers and plot path are stored before drawing, and totals are
         /// filled in last from the same FuelCalc. This always returns 1.
         /// </summary>
+        public Grap_Emis()
+        {
+            InitializeComponent();
+        }
+
+        //***************************************************
+        // Procedure: Set_FuelCalc()
+        //
+        // Purpose: To copy the per-minute series and the totals of the last run into the
+        //  fr_ buffers and f_ fields.
+        //***************************************************
+        public void Set_FuelCalc(FuelCalc* FC)
+        {
+            fuelcalc.FC_Data d = fuelcalc.Utilities.Data(FC);
+            float** pa = stackalloc float*[8];
+            Module1.delete(fr_PM25); Module1.delete(fr_PM10); Module1.delete(fr_CH4); Module1.delete(fr_CO2);
+            Module1.delete(fr_CO); Module1.delete(fr_NOX); Module1.delete(fr_SO2); Module1.delete(fr_Int);
+            i_Minutes = d.i_Minutes;
+            i_Cnt = d.i_Minutes;
+            for (int k = 0; k < 8; k++)
+            {
+                pa[k] = (float*)System.Runtime.InteropServices.Marshal.AllocHGlobal(sizeof(float) * Math.Max(1, i_Cnt));
+                for (int m = 0; m < i_Cnt; m++) pa[k][m] = d.faa_Series[k][m];
+            }
+            fr_PM25 = pa[0]; fr_PM10 = pa[1]; fr_CH4 = pa[2]; fr_CO2 = pa[3]; fr_CO = pa[4]; fr_NOX = pa[5]; fr_SO2 = pa[6]; fr_Int = pa[7];
+            f_fPM25 = d.fa_EmiFla[0]; f_fPM10 = d.fa_EmiFla[1]; f_fCH4 = d.fa_EmiFla[2]; f_fCO2 = d.fa_EmiFla[3];
+            f_fCO = d.fa_EmiFla[4]; f_fNOX = d.fa_EmiFla[5]; f_fSO2 = d.fa_EmiFla[6];
+            f_sPM25 = d.fa_EmiSmo[0]; f_sPM10 = d.fa_EmiSmo[1]; f_sCH4 = d.fa_EmiSmo[2]; f_sCO2 = d.fa_EmiSmo[3];
+            f_sCO = d.fa_EmiSmo[4]; f_sNOX = d.fa_EmiSmo[5]; f_sSO2 = d.fa_EmiSmo[6];
+        }
+
+        //***************************************************
+        // Procedure: DrawGraph()
+        //
+        // Purpose: To draw the series from the fr_ buffers, one point per minute.
+        //***************************************************
+        public void DrawGraph()
+        {
+            string[] sa = { "PM25", "PM10", "CH4", "CO2", "CO", "NOX", "SO2", "Intensity" };
+            float*[] pa = { fr_PM25, fr_PM10, fr_CH4, fr_CO2, fr_CO, fr_NOX, fr_SO2, fr_Int };
+            for (int k = 0; k < 8; k++)
+            {
+                Series s = this._chGrap_Emis.Series[sa[k]];
+                s.Points.Clear();
+                for (int m = 0; m < i_Cnt; m++) s.Points.AddXY(m + 1, pa[k][m]);
+            }
+            SeriesOnOff();
+        }
+
+        //***************************************************
+        // Procedure: SetEmiTot()
+        //
+        // Purpose: To fill the flaming, smoldering and total boxes (lb/ac).
+        //***************************************************
+        public void SetEmiTot(FuelCalc* FC)
+        {
+            TextBox[] ta_F = { _txGEflPM25, _txGEflPM10, _txGEflCH4, _txGEflCO2, _txGEflCO, _txGEflNOX, _txGEflSO2 };
+            TextBox[] ta_S = { _txGEsmPM25, _txGEsmPM10, _txGEsmCH4, _txGEsmCO2, _txGEsmCO, _txGEsmNOX, _txGEsmSO2 };
+            TextBox[] ta_T = { _txGEtotPM25, _txGEtotPM10, _txGEtotCH4, _txGEtotCO2, _txGEtotCO, _txGEtotNOX, _txGEtotSO2 };
+            float[] fa_F = { f_fPM25, f_fPM10, f_fCH4, f_fCO2, f_fCO, f_fNOX, f_fSO2 };
+            float[] fa_S = { f_sPM25, f_sPM10, f_sCH4, f_sCO2, f_sCO, f_sNOX, f_sSO2 };
+            for (int k = 0; k < 7; k++)
+            {
+                ta_F[k].Text = fa_F[k].ToString("F1", System.Globalization.CultureInfo.InvariantCulture);
+                ta_S[k].Text = fa_S[k].ToString("F1", System.Globalization.CultureInfo.InvariantCulture);
+                ta_T[k].Text = (fa_F[k] + fa_S[k]).ToString("F1", System.Globalization.CultureInfo.InvariantCulture);
+            }
+        }
+
+        //***************************************************
+        // Procedure: Axis_Mngr()
+        //
+        // Purpose: To apply the typed axis limits when Fixed Axis is checked, else limits
+        //  that hold the minutes and the largest value of the series shown.
+        //***************************************************
+        public void Axis_Mngr()
+        {
+            int iX, iY;
+            if (this._cbFixedAxis.Checked && int.TryParse(this._txXAxis.Text, out iX) && int.TryParse(this._txYAxis.Text, out iY) && iX > 0 && iY > 0)
+            {
+                Axis_Set(iX, iY);
+                return;
+            }
+            double d_Max = 0;
+            foreach (Series s in this._chGrap_Emis.Series)
+                if (s.Enabled)
+                    foreach (DataPoint p in s.Points) d_Max = Math.Max(d_Max, p.YValues[0]);
+            iX = Math.Max(1, i_Minutes);
+            iY = Math.Max(1, (int)Math.Ceiling(d_Max));
+            this._txXAxis.Text = iX.ToString();
+            this._txYAxis.Text = iY.ToString();
+            Axis_Set(iX, iY);
+        }
+
+        private void printToolStripMenuItem_Click(object sender, EventArgs e)
+        {
+            Form1.Chart_Menu(this._chGrap_Emis, sender == printToolStripMenuItem ? 0 : sender == printPreviewToolStripMenuItem ? 1
+                : sender == printPageSetupToolStripMenuItem ? 2 : sender == saveToFileToolStripMenuItem ? 3 : 4, s_PltPth);
+        }
+
         public Int32 Update(FuelCalc* FC, string s_Pth)
         {
             s_PltPth = s_Pth;
@@ -155,6 +255,7 @@ namespace PRILAFEN
 
         private void _btGE_Draw_Click(object sender, EventArgs e)
         {
+            DrawGraph();
         }
 
         private void numericUpDown1_ValueChanged(object sender, EventArgs e)
@@ -199,6 +300,7 @@ namespace PRILAFEN
 
         private void _cbFixedAxis_CheckedChanged(object sender, EventArgs e)
         {
+            Axis_Mngr();
         }
 
         private void Grap_Emis_FormClosing(object sender, FormClosingEventArgs e)

@@ -1,5 +1,3 @@
-namespace VolumeCalculator
-{
     partial class Form1
     {
         private void InitializeComponentPart4()
@@ -963,4 +961,3 @@ namespace VolumeCalculator
             this.Controls.Add(this._tx_ConTotal);
         }
     }
-}

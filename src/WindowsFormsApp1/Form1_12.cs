@@ -5,8 +5,6 @@ using System.Data.SqlClient;
 using System.Windows.Forms.DataVisualization.Charting;
 using System.Drawing;
 
-namespace WindowsFormsApp1
-{
     public partial class Form1 : System.Windows.Forms.Form
     {
 
@@ -1065,4 +1063,3 @@ namespace WindowsFormsApp1
             this._gbBurn.Controls.Add(this._lbBroBurMoi1k);
         }
     }
-}
