@@ -42,6 +42,8 @@ namespace PRILAFEN
         /// Order matters: the data pointers and plot path are stored before drawing, and totals are
         /// filled in last from the same FuelCalc. This always returns 1.
         /// </summary>
+        static readonly string[] sa_Ser = { "PM25", "PM10", "CH4", "CO2", "CO", "NOX", "SO2", "Intensity" };
+
         public Grap_Emis()
         {
             InitializeComponent();
@@ -80,11 +82,10 @@ namespace PRILAFEN
         //***************************************************
         public void DrawGraph()
         {
-            string[] sa = { "PM25", "PM10", "CH4", "CO2", "CO", "NOX", "SO2", "Intensity" };
             float*[] pa = { fr_PM25, fr_PM10, fr_CH4, fr_CO2, fr_CO, fr_NOX, fr_SO2, fr_Int };
             for (int k = 0; k < 8; k++)
             {
-                Series s = this._chGrap_Emis.Series[sa[k]];
+                Series s = this._chGrap_Emis.Series[sa_Ser[k]];
                 s.Points.Clear();
                 for (int m = 0; m < i_Cnt; m++) s.Points.AddXY(m + 1, pa[k][m]);
             }
@@ -126,9 +127,10 @@ namespace PRILAFEN
                 return;
             }
             double d_Max = 0;
-            foreach (Series s in this._chGrap_Emis.Series)
-                if (s.Enabled)
-                    foreach (DataPoint p in s.Points) d_Max = Math.Max(d_Max, p.YValues[0]);
+            CheckBox[] ca = { _cbGE_PM25, _cbGE_PM10, _cbGE_CH4, _cbGE_CO2, _cbGE_CO, _cbGE_NOX, _cbGE_SO2, _cbGE_Intensity };
+            for (int k = 0; k < 8; k++)
+                if (ca[k].Checked)
+                    foreach (DataPoint p in this._chGrap_Emis.Series[sa_Ser[k]].Points) d_Max = Math.Max(d_Max, p.YValues[0]);
             iX = Math.Max(1, i_Minutes);
             iY = Math.Max(1, (int)Math.Ceiling(d_Max));
             this._txXAxis.Text = iX.ToString();

@@ -204,6 +204,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
                 }
             }
             double xStep = area.AxisX.Interval > 0 ? area.AxisX.Interval : Nice((xMax - xMin) / 5);
+            if (categories && area.AxisX.Interval <= 0) xStep = Math.Max(1, Math.Round(xStep));
             for (double v = Math.Ceiling(xMin / xStep) * xStep; v <= xMax + xStep / 1000; v += xStep)
             {
                 string lab = Label(v);
