@@ -42,7 +42,6 @@ public partial class Form1 : System.Windows.Forms.Form
         _cmBroadBurnMoisture.SelectedIndex = _cmBroadBurnMoisture.FindStringExact("Dry");
         _cbFMSModels.SelectedIndex = 0;
         _cbFMSClimate.SelectedIndex = 0;
-        _cbFMSModels.SelectedIndexChanged += new System.EventHandler(this._cbFMSClimate_SelectedIndexChanged);
         rps.Init();
         opttt.RetPri_LoadDefault();
         opttt.RetPri_Form1ComboBoxLoad();

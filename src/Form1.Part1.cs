@@ -980,6 +980,10 @@ public partial class Form1 : System.Windows.Forms.Form
         this._txThinMaxCutDia.TabIndex = 142;
         this._txThinMaxCutDia.Text = "30.0";
         // 
+        // _cbFMSModels
+        // 
+        this._cbFMSModels.SelectedIndexChanged += new System.EventHandler(this._cbFMSClimate_SelectedIndexChanged);
+        // 
         // _fdb_SaveProject
         // 
         this._fdb_SaveProject.DefaultExt = "fcp";

@@ -37,7 +37,7 @@ public partial class Form1 : System.Windows.Forms.Form
             a.QMD, b.QMD, a.Q75, b.Q75, d.NES.f_PreTI, d.NES.f_PosTI, d.NES.f_PreCI, d.NES.f_PosCI, d.f_StdCuFt, d.f_StdMerch, d.f_StdBdFt,
             d.f_HarCuFt, d.f_HarMerch, d.f_HarBdFt };
         var l = new List<string> { d.Cur.Name };
-        for (int i = 0; i < fa.Length; i++) l.Add(i == 2 || i == 3 ? fa[i].ToString("F4", CultureInfo.InvariantCulture) : S(fa[i]));
+        for (int i = 0; i < fa.Length; i++) l.Add(i == 2 || i == 3 ? S_CBD(fa[i]) : S(fa[i]));
         l.Add(d.PreFM != null ? d.PreFM.Code : "");
         l.Add(d.PostFM != null ? d.PostFM.Code : "");
         l.Add(S(d.Cur.Fuel.Total())); l.Add(S(f_Sla)); l.Add(S(f_Con)); l.Add(S(f_AGF));

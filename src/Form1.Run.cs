@@ -41,6 +41,16 @@ public partial class Form1 : System.Windows.Forms.Form
     }
 
     //***************************************************
+    // Procedure: S_CBD()
+    //
+    // Purpose: To show a bulk density (kg/m3) with three more decimals than the rest.
+    //***************************************************
+    public string S_CBD(float f)
+    {
+        return f.ToString("F" + ((int)_nupSlashPercision.Value + 3), CultureInfo.InvariantCulture);
+    }
+
+    //***************************************************
     // Procedure: Run_FC_Sub()
     //
     // Purpose: To read the plot and every input box, run the engine and show the outputs.
@@ -130,8 +140,8 @@ public partial class Form1 : System.Windows.Forms.Form
         float[] fa_Pos = { b.Density, b.BA, b.SDI, b.QMD, b.Q75, b.Cover, b.CFL, b.CBD, b.CBH, b.SH };
         for (int i = 0; i < 10; i++)
         {
-            ta_Pre[i].Text = i == 7 ? a.CBD.ToString("F4", CultureInfo.InvariantCulture) : S(fa_Pre[i]);
-            ta_Pos[i].Text = i == 7 ? b.CBD.ToString("F4", CultureInfo.InvariantCulture) : S(fa_Pos[i]);
+            ta_Pre[i].Text = i == 7 ? S_CBD(a.CBD) : S(fa_Pre[i]);
+            ta_Pos[i].Text = i == 7 ? S_CBD(b.CBD) : S(fa_Pos[i]);
         }
         _tx_BulkDensity_Pre.Text = _txPreCBD.Text;
         _tx_BulkDensity_Post.Text = _txCBD.Text;

@@ -494,9 +494,9 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         // The wait cursor shows only while Run_FC_Sub blocks the UI thread. Cursor.Current is
         // reset by Windows Forms once messages are processed again.
-        Cursor.Current = Cursors.WaitCursor;
+        System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
         int iS = Run_FC_Sub();
-        Cursor.Current = Cursors.Default;
+        System.Windows.Forms.Cursor.Current = Cursors.Default;
         // Run_FC_Sub's status code is passed back unchanged.
         return iS;
     }

@@ -215,7 +215,7 @@ public partial class RPS_Wnd : Form
 		if (this._cbGrpNam.FindStringExact(s_GrpNam) < 0)
 			this._cbGrpNam.Items.Add(s_GrpNam);
 		if (!this._cbSpeGrp.Items.Contains(s_GrpNam))
-			this._cbSpeGrp.Items.Add(s_GrpNam);
+			this.GrpLisBox_OptTTAdd(s_GrpNam);
 	}
 
 	//***************************************************
