@@ -265,7 +265,10 @@ public partial class RPS_Wnd : Form
 		var l = Module1.GrpFile_Read();
 		l.RemoveAll(sa => sa[0] == s_GrpNam);
 		Module1.GrpFile_Write(l);
+		// The list loses its selection here, which its handler can't load.
+		this._cbGrpNam.SelectedIndexChanged -= this._cbGrpNam_SelectedIndexChanged;
 		this._cbGrpNam.Items.Remove(s_GrpNam);
+		this._cbGrpNam.SelectedIndexChanged += this._cbGrpNam_SelectedIndexChanged;
 		this._dgSpecies.Rows.Clear();
 		if (this._dgvRetPri.CurrentCell == null) this._dgvRetPri.CurrentCell = this._dgvRetPri.Rows[0].Cells[1];
 		this.GrpLisBox_OptTTDelete(s_GrpNam);

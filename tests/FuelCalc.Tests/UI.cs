@@ -47,19 +47,38 @@ public static class UI
         m.Invoke(o, new[] { sender, e });
     }
 
-    /// <summary>Runs fn, closing each modal window it opens; returns the titles closed.</summary>
-    public static List<string> Closing(Action fn)
+    /// <summary>Runs fn, closing each modal window it opens (or answering it with fn_Answer);
+    /// returns the titles of the windows.</summary>
+    public static List<string> Closing(Action fn, Action<Form> fn_Answer = null)
     {
         var l = new List<string>();
         var t = new Timer { Interval = 200 };
         t.Tick += (s, e) =>
         {
             foreach (Form x in Application.OpenForms.Cast<Form>().ToList())
-                if (x.Modal) { l.Add(x.Text); x.DialogResult = DialogResult.Cancel; x.Close(); }
+                if (x.Modal)
+                {
+                    l.Add(x.Text);
+                    if (fn_Answer != null) fn_Answer(x);
+                    else { x.DialogResult = DialogResult.Cancel; x.Close(); }
+                }
         };
         t.Start();
         try { fn(); }
         finally { t.Stop(); t.Dispose(); }
         return l;
+    }
+}
+
+public static class Answer
+{
+    /// <summary>Types a name into a name prompt and presses OK.</summary>
+    public static Action<Form> Name(string s)
+    {
+        return x =>
+        {
+            x.Controls.OfType<TextBox>().First().Text = s;
+            x.DialogResult = DialogResult.OK;
+        };
     }
 }
