@@ -233,7 +233,12 @@ public partial class Form1 : System.Windows.Forms.Form
             l.AddRange(new[] { S(d.f_StdCuFt + d.f_HarCuFt), sa[25], S(d.f_StdMerch + d.f_HarMerch), sa[26], S(d.f_StdBdFt + d.f_HarBdFt), sa[27], sa[31], sa[32] });
             strata._dgStrata.Rows.Add(l.ToArray());
         }
-        if (i_Sel >= 0) _cmPlots.SelectedIndex = i_Sel;
+        // The plot shown before the batch is shown again with its own run.
+        if (i_Sel >= 0 && i_Sel != _cmPlots.SelectedIndex)
+        {
+            _cmPlots.SelectedIndex = i_Sel;
+            Run_FC();
+        }
         return strata._dgStrata.RowCount;
     }
 }

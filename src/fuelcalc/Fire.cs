@@ -187,8 +187,9 @@ namespace fuelcalc
             NES.f_PreCBH = Pre.CBH; NES.f_PreCBD = Pre.CBD; NES.f_PosCBH = Post.CBH; NES.f_PosCBD = Post.CBD;
             NES.f_PreFM = PreFM != null ? PreFM.Num : 0;
             NES.f_PosFM = PostFM != null ? PostFM.Num : 0;
-            NES.f_PreTI = FireBehavior.Torching(PreFM, NES, Pre.CBH);
-            NES.f_PosTI = FireBehavior.Torching(PostFM, NES, Post.CBH);
+            // With no canopy layer at the CBD threshold there is no crown base to torch.
+            NES.f_PreTI = Pre.CBD >= In.f_CBDThres ? FireBehavior.Torching(PreFM, NES, Pre.CBH) : FireBehavior.f_MaxWind;
+            NES.f_PosTI = Post.CBD >= In.f_CBDThres ? FireBehavior.Torching(PostFM, NES, Post.CBH) : FireBehavior.f_MaxWind;
             NES.f_PreCI = FireBehavior.Crowning(NES, Pre.CBD);
             NES.f_PosCI = FireBehavior.Crowning(NES, Post.CBD);
             NES.f_PreCROS = FireBehavior.CrownROS(NES, NES.f_PreCI);

@@ -36,6 +36,10 @@ public class FireTests
         float ci = FireBehavior.Crowning(dry, 0.10f);
         Assert.Equal(3.0 / 0.10 * 3.28084, FireBehavior.CrownROS(dry, ci), 0);
         Assert.Equal(FireBehavior.f_MaxWind, FireBehavior.Crowning(dry, 0));
+        // A stand with no canopy at the CBD threshold has no crown base to torch.
+        FC_Data d = Stand(T("POTR", 10, 60, 2, 100));
+        d.Run();
+        Assert.Equal(FireBehavior.f_MaxWind, d.NES.f_PreTI);
     }
 
     [Fact]

@@ -55,6 +55,7 @@ public class ProjectTests
         DataGridView dg = f.strata._dgStrata;
         Assert.True(f.strata.Visible);
         Assert.Equal(3, dg.Rows.Count - (dg.AllowUserToAddRows ? 1 : 0));
+        Assert.True(f.Eng.b_Run && UI.Cmb(f, "_cmPlots").SelectedIndex == 0);
         UI.Cmb(f, "_cmPlots").SelectedIndex = 1;
         UI.Call(f, "_btRun_Click");
         Assert.Equal("Creek-02", dg.Rows[1].Cells[0].Value);
