@@ -152,6 +152,7 @@ public partial class Form1 : System.Windows.Forms.Form
         sb.AppendLine();
         for (int i = 25; i < 31; i++) sb.AppendLine(string.Format("{0,-34}{1,14}", sa_PlotDesc[i], sa[i]));
         for (int i = 33; i < 37; i++) sb.AppendLine(string.Format("{0,-34}{1,14}", sa_PlotCols[i] + " t/ac", sa[i]));
+        sb.AppendLine(string.Format("{0,-34}{1,14}", "PostDuffDepth in", S(d.f_PostDuffDepth)));
         return sb.ToString();
     }
 

@@ -174,7 +174,6 @@ public partial class Form1 : System.Windows.Forms.Form
         _tx_ConTotal.Text = S(f_Con);
         _tx_PostLoadTotal.Text = S(f_AGF);
         Pre_TotalFuel.Text = S(d.Cur.Fuel.Total());
-        _txBroBurDufDep.Tag = S(d.f_PostDuffDepth);
         _txStandCubicFeet.Text = S(d.f_StdCuFt); _txStandMerch.Text = S(d.f_StdMerch); _txStandBoardFeet.Text = S(d.f_StdBdFt);
         _txHarvestCubicFeet.Text = S(d.f_HarCuFt); _txHarvestMerch.Text = S(d.f_HarMerch); _txHarvestBoardFeet.Text = S(d.f_HarBdFt);
         Show_FireBehavior();
