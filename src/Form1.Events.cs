@@ -190,28 +190,35 @@ public partial class Form1 : System.Windows.Forms.Form
         Thinning_Changed();
     }
 
+    //***************************************************
+    // Procedure: Group_Enable()
+    //
+    // Purpose: To enable a treatment group's inputs when its check box is checked.
+    //***************************************************
+    void Group_Enable(GroupBox gb, CheckBox ck)
+    {
+        foreach (Control c in gb.Controls)
+            if (c != ck) c.Enabled = ck.Checked;
+    }
+
     private void On_ckThinCheckChanged(object sender, EventArgs e)
     {
-        foreach (Control c in _gbThinning.Controls)
-            if (c != _ckThin) c.Enabled = _ckThin.Checked;
+        Group_Enable(_gbThinning, _ckThin);
     }
 
     private void _ckPrune_CheckedChanged(object sender, EventArgs e)
     {
-        foreach (Control c in _gbPrune.Controls)
-            if (c != _ckPrune) c.Enabled = _ckPrune.Checked;
+        Group_Enable(_gbPrune, _ckPrune);
     }
 
     private void _ckPile_CheckedChange(object sender, EventArgs e)
     {
-        foreach (Control c in _gbPile.Controls)
-            if (c != _ckPile) c.Enabled = _ckPile.Checked;
+        Group_Enable(_gbPile, _ckPile);
     }
 
     private void _ckBroadBurn_CheckedChanged(object sender, EventArgs e)
     {
-        foreach (Control c in _gbBurn.Controls)
-            if (c != _ckBroadBurn) c.Enabled = _ckBroadBurn.Checked;
+        Group_Enable(_gbBurn, _ckBroadBurn);
     }
 
     //***************************************************
