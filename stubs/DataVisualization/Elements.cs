@@ -37,6 +37,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
             base.InsertItem(index, item);
             if (item is Series s) s.Points.Owner = Owner;
+            if (item is ChartArea a) a.AxisX.Owner = a.AxisY.Owner = Owner;
             Owner?.Invalidate();
         }
         protected override void ClearItems()
@@ -48,10 +49,12 @@ namespace System.Windows.Forms.DataVisualization.Charting
 
     public class Axis
     {
+        internal Chart Owner;
+        double d_Min = double.NaN, d_Max = double.NaN, d_Interval;
         public string Title { get; set; } = "";
-        public double Minimum { get; set; } = double.NaN;
-        public double Maximum { get; set; } = double.NaN;
-        public double Interval { get; set; }
+        public double Minimum { get => d_Min; set { d_Min = value; Owner?.Invalidate(); } }
+        public double Maximum { get => d_Max; set { d_Max = value; Owner?.Invalidate(); } }
+        public double Interval { get => d_Interval; set { d_Interval = value; Owner?.Invalidate(); } }
     }
 
     public class ChartArea3DStyle
@@ -115,7 +118,8 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public string Legend { get; set; } = "";
         public string LegendText { get; set; } = "";
         public Color Color { get; set; } = Color.Empty;
-        public bool Enabled { get; set; } = true;
+        bool b_Enabled = true;
+        public bool Enabled { get => b_Enabled; set { b_Enabled = value; Points.Owner?.Invalidate(); } }
         public int BorderWidth { get; set; } = 1;
         public DataPointCollection Points { get; } = new DataPointCollection();
     }
