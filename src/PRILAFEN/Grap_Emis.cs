@@ -89,6 +89,8 @@ namespace PRILAFEN
                 s.Points.Clear();
                 for (int m = 0; m < i_Cnt; m++) s.Points.AddXY(m + 1, pa[k][m]);
             }
+            this._txXAxis.Text = "";
+            this._txYAxis.Text = "";
             SeriesOnOff();
         }
 
@@ -115,13 +117,14 @@ namespace PRILAFEN
         //***************************************************
         // Procedure: Axis_Mngr()
         //
-        // Purpose: To apply the typed axis limits when Fixed Axis is checked, else limits
-        //  that hold the minutes and the largest value of the series shown.
+        // Purpose: To apply the X and Y limits in the boxes when both are positive whole
+        //  numbers, else to fit the minutes and the largest value of the series shown and
+        //  write that fit into the boxes.
         //***************************************************
         public void Axis_Mngr()
         {
             int iX, iY;
-            if (this._cbFixedAxis.Checked && int.TryParse(this._txXAxis.Text, out iX) && int.TryParse(this._txYAxis.Text, out iY) && iX > 0 && iY > 0)
+            if (int.TryParse(this._txXAxis.Text, out iX) && int.TryParse(this._txYAxis.Text, out iY) && iX > 0 && iY > 0)
             {
                 Axis_Set(iX, iY);
                 return;

@@ -68,11 +68,17 @@ public class BurnTests
         Assert.Equal(fl + sm, float.Parse(g._txGEtotPM25.Text), 0);
         Assert.True(g._chGrap_Emis.Series["PM25"].Enabled && !g._chGrap_Emis.Series["CO2"].Enabled);
         Assert.Equal(Math.Ceiling(d.faa_Series[0].Max()), g._chGrap_Emis.ChartAreas[0].AxisY.Maximum);
+        // Typed limits hold on Enter and through a series check box; a new graph fits again.
         UI.Tx(g, "_txXAxis").Text = "30";
+        UI.Call(g, "_txXAxis_KeyDown");
         UI.Tx(g, "_txYAxis").Text = "5";
-        UI.Get<CheckBox>(g, "_cbFixedAxis").Checked = true;
+        UI.Call(g, "_txYAxis_KeyDown");
+        UI.Ck(g, "_cbGE_PM10").Checked = true;
+        Assert.Equal("30", UI.Tx(g, "_txXAxis").Text);
         Assert.Equal(30, g._chGrap_Emis.ChartAreas[0].AxisX.Maximum);
         Assert.Equal(5, g._chGrap_Emis.ChartAreas[0].AxisY.Maximum);
+        UI.Call(f, "emissionToolStripMenuItem1_Click");
+        Assert.Equal(d.i_Minutes, g._chGrap_Emis.ChartAreas[0].AxisX.Maximum);
     }
 
     [Fact]

@@ -43,7 +43,7 @@ public static class UI
         MethodInfo m = o.GetType().GetMethod(s_Handler, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
         Type t = m.GetParameters()[1].ParameterType;
         object e = t == typeof(MouseEventArgs) ? new MouseEventArgs(MouseButtons.Left, 2, 10, 10, 0) : Activator.CreateInstance(t == typeof(EventArgs) ? typeof(EventArgs) : t,
-            t == typeof(FormClosingEventArgs) ? new object[] { CloseReason.UserClosing, false } : t == typeof(DataGridViewRowsRemovedEventArgs) ? new object[] { 0, 1 } : new object[0]);
+            t == typeof(FormClosingEventArgs) ? new object[] { CloseReason.UserClosing, false } : t == typeof(KeyEventArgs) ? new object[] { Keys.Return } : t == typeof(DataGridViewRowsRemovedEventArgs) ? new object[] { 0, 1 } : new object[0]);
         m.Invoke(o, new[] { sender, e });
     }
 
