@@ -774,6 +774,7 @@ public partial class OptTT : Form {
 		this._txRASpread.Name = "_txRASpread";
 		this._txRASpread.Size = new Size(54, 23);
 		this._txRASpread.TabIndex = 15;
+		this._txRASpread.Text = "15";
 		this._txRASpread.TextAlign = HorizontalAlignment.Center;
 		this.label11.AutoSize = true;
 		this.label11.Location = new Point(63, 81);
@@ -795,6 +796,7 @@ public partial class OptTT : Form {
 		this._txLayerWidth.Name = "_txLayerWidth";
 		this._txLayerWidth.Size = new Size(54, 23);
 		this._txLayerWidth.TabIndex = 13;
+		this._txLayerWidth.Text = "1.0";
 		this._txLayerWidth.TextAlign = HorizontalAlignment.Center;
 		this._btTreatVerify.Anchor = AnchorStyles.None;
 		this._btTreatVerify.BackColor = Color.FromArgb(192, 255, 255);

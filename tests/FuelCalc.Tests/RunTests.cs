@@ -35,6 +35,7 @@ public class RunTests
         Assert.Equal(UI.Tx(f, "_txPreBasal").Text, UI.Tx(f, "_txPostBasal").Text);
         Assert.True(UI.Num(f, "_txPreCBD") > 0 && UI.Num(f, "_txPreStdHgt") > UI.Num(f, "_txPreCBH"));
         Assert.True(UI.Get<System.Windows.Forms.DataVisualization.Charting.Chart>(f, "_chCBD").Series["Series1"].Points.Count > 10);
+        Assert.Equal(10, UI.Get<System.Windows.Forms.DataVisualization.Charting.Chart>(f, "_chCBD").Series["Series1"].Points[10].XValue);
         string s_Ridge = UI.Tx(f, "_txPreBasal").Text;
         UI.Get<NumericUpDown>(f, "_nupSlashPercision").Value = 3;
         Assert.Equal(3, UI.Tx(f, "_txPreBasal").Text.Split('.')[1].Length);
