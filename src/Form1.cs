@@ -608,6 +608,7 @@ public partial class Form1 : System.Windows.Forms.Form
         // On .NET Framework, Process.Start with a document path opens it with whatever program
         // Windows associates with .pdf. Without one, or without the file, it throws.
         Process p = Process.Start(s_StartPath);
+        if (p != null) p.Dispose();
         // 1 is returned whether or not the viewer stays open.
         return (1);
     }

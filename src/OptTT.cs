@@ -49,17 +49,18 @@ public partial class OptTT : Form {
 	public int CountChecked() {
 		int num = this.RetPri.RowCount - 1;
 		int num2 = 0;
+		int num3 = 0;
 		if (0 < num) {
 			do {
 				String text = this.RetPri.Rows[num2].Cells[0].FormattedValue.ToString();
 				if (text == "true" || text == "True") {
-					GC.KeepAlive(this);
-					return 0;
+					num3++;
 				}
 				num2++;
 			} while (num2 < num);
 		}
-		return 0;
+		GC.KeepAlive(this);
+		return num3;
 	}
 	
 	public void Treatment_Delete() {
@@ -69,7 +70,7 @@ public partial class OptTT : Form {
 	
 	public void DGV_DeSelect(DataGridView dg) {
 		int num = dg.Rows.Count;
-		int num2 = dg.ColumnCount - 1;
+		int num2 = dg.ColumnCount;
 		int num4 = 0;
 		if (0 < num) {
 			do {

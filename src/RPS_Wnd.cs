@@ -154,7 +154,7 @@ public partial class RPS_Wnd : Form
 		{
 			return;
 		}
-		string s_GrpNam = this._cbGrpNam.SelectedText.ToString();
+		string s_GrpNam = this._cbGrpNam.Text.ToString();
 		this.GrpGrid_Load(s_GrpNam);
 	}
 
@@ -309,9 +309,10 @@ public partial class RPS_Wnd : Form
 		{
 			this._cbGrpNam.Items.Add(text);
 		}
-		// This adds to the selection column even when the name already exists, unlike the check on
-		// _cbGrpNam just above.
-		this._cbSpeGrp.Items.Add(text);
+		if (!this._cbSpeGrp.Items.Contains(text))
+		{
+			this._cbSpeGrp.Items.Add(text);
+		}
 	}
 
 	private void _dgSpecies_RowStateChanged(object sender, DataGridViewRowStateChangedEventArgs e)

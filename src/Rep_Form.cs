@@ -372,6 +372,8 @@ public class Rep_Form : System.Windows.Forms.Form
 		else
 		{
 			e.HasMorePages = false;
+			// The last page puts the text back, so a print from the preview window starts at the top.
+			StringToPrint = rtb.Text;
 		}
 		GC.KeepAlive(this);
 	}

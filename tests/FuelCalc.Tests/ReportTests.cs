@@ -36,6 +36,15 @@ public class ReportTests
         Assert.Contains(UI.Tx(f, "_txHarvestBoardFeet").Text, s);
         Rep_Form rf = f.Report_Show("Plot Report", s, false);
         Assert.Contains(UI.Tx(f, "_txPreCBD").Text, rf.rtb.Text);
+        // A preview's pages, then the preview's own print button: it starts again from the top.
+        rf.StringToPrint = rf.rtb.Text = string.Concat(Enumerable.Repeat(s, 6));
+        var e = new System.Drawing.Printing.PrintPageEventArgs(System.Drawing.Graphics.FromImage(new System.Drawing.Bitmap(850, 1100)),
+            new System.Drawing.Rectangle(100, 100, 650, 900), new System.Drawing.Rectangle(0, 0, 850, 1100), new System.Drawing.Printing.PageSettings());
+        int n = 0;
+        var m = typeof(Rep_Form).GetMethod("printDocument1_PrintPage", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic);
+        do { m.Invoke(rf, new object[] { null, e }); n++; } while (e.HasMorePages);
+        Assert.True(n > 1);
+        Assert.Equal(rf.rtb.Text, rf.StringToPrint);
     }
 
     [Fact]

@@ -43,6 +43,9 @@ public class SettingsTests
         int i = dg.Rows.Add(false, "Mine", "", "1", "1", "1", "1", "1", "1", "1", "1", "1", "1", "1", "0.5", "1", "1", "_None");
         Assert.Empty(UI.Closing(() => UI.Call(f.opttt, "_btRetPri_Verify_Click")));
         Assert.Contains("Mine", UI.Cmb(f, "_cbRetPri").Items.Cast<string>());
+        dg.Rows[0].Cells[0].Value = true;
+        dg.Rows[i].Cells[0].Value = true;
+        Assert.Equal(2, f.opttt.CountChecked());
         dg.Rows[i].Cells[5].Value = "2";
         Assert.Contains("Retention Priority", UI.Closing(() => UI.Call(f.opttt, "_btRetPri_Verify_Click")));
         Assert.Equal(System.Drawing.Color.Red, dg.Rows[i].Cells[5].Style.BackColor);
@@ -67,9 +70,14 @@ public class SettingsTests
         Assert.Equal("PIPO", r._dgSpecies.Rows[0].Cells[0].Value);
         Assert.Equal("Keepers", r._dgSpecies.Rows[0].Cells[4].Value);
         Assert.Contains("Keepers", f.opttt._cbSpeGrp.Items.Cast<string>());
+        r._dgSpecies.Rows.Clear();
+        r.GrpCmbBox_Selected();
+        Assert.Equal("PIPO", r._dgSpecies.Rows[0].Cells[0].Value);
+        UI.Call(r, "_btGrpGridSave_Click");
         f.opttt.RetPri.Rows[1].Cells[17].Value = "Keepers";
         UI.Call(r, "deleteGroupToolStripMenuItem_Click");
         Assert.Equal("_None", f.opttt.RetPri.Rows[1].Cells[17].Value);
+        Assert.DoesNotContain("Keepers", f.opttt._cbSpeGrp.Items.Cast<string>());
         Assert.DoesNotContain("Keepers", r._cbGrpNam.Items.Cast<string>());
         r.Init();
         Assert.DoesNotContain("Keepers", r._cbGrpNam.Items.Cast<string>());
