@@ -1,6 +1,6 @@
     partial class Form1
     {
-        private void InitializeComponentPart4()
+        private void InitializeOutputs()
         {
             // 
             // _txBroBurMoi10hr

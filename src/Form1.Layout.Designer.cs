@@ -7,7 +7,7 @@ using System.Windows.Forms;
 							/// <summary>
 							/// Add order sets z-order; EndInit and ResumeLayout must stay last.
 							/// </summary>
-							private void InitializeComponentPart5(){
+							private void InitializeLayout(){
 								this.Controls.Add( this._tx_ThinTotal);
 								this.Controls.Add( this.Pre_TotalFuel);
 								this.Controls.Add( label15);

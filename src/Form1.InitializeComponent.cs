@@ -72,8 +72,8 @@ public partial class Form1 : System.Windows.Forms.Form
     //***************************************************
     // Procedure: InitializeComponent()
     //
-    // Purpose: To create every control, set those no other part sets, and run the
-    //  parts 2 to 5 of the layout.
+    // Purpose: To create every control, set those that the other designer files don't
+    //  set, and run their treatment, menu, output and layout sections.
     //***************************************************
     private void InitializeComponent()
     {
@@ -1004,9 +1004,9 @@ public partial class Form1 : System.Windows.Forms.Form
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
         this.AutoScroll = true;
         this.ClientSize = new System.Drawing.Size(1573, 1100);
-        this.InitializeComponentPart2();
-        this.InitializeComponentPart3();
-        this.InitializeComponentPart4();
-        this.InitializeComponentPart5();
+        this.InitializeTreatments();
+        this.InitializeMenus();
+        this.InitializeOutputs();
+        this.InitializeLayout();
     }
 }

@@ -11,7 +11,7 @@ using System.Drawing;
     /// <summary>
     /// Sets layout, tooltips and handlers; every control must already be constructed.
     /// </summary>
-    private void InitializeComponentPart3()
+    private void InitializeMenus()
     {
         //
         // _txAGFSC3snd

@@ -3,7 +3,7 @@ using System.Windows.Forms;
 
 public partial class Form1 : System.Windows.Forms.Form
 { 
-    private void InitializeComponentPart2()
+    private void InitializeTreatments()
     {
         this._txThinMaxCutDia.TextAlign = HorizontalAlignment.Right;
         this.toolTip1.SetToolTip(this._txThinMaxCutDia, "Only thin trees within these limits");
