@@ -1,8 +1,4 @@
-using System.Runtime.CompilerServices;
-using System.Runtime.ExceptionServices;
-
 using System;
-using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
@@ -45,22 +41,18 @@ public class Color_Form : Form
 
     public int Init()
     {
-        int value;
-        int length;
-        int[] iBCCArray = new int[16];
-        ia_BCC = iBCCArray;
-        length = iBCCArray.Length;
-        value = 0;
-        if (0 < length)
+        int i = 0;
+        ia_BCC = new int[16];
+        if (0 < ia_BCC.Length)
         {
             do
             {
                 // Fills every custom-colour slot with white (0xFFFFFF). ColorDialog holds 16
                 // custom colours.
-                ia_BCC[value] = 16777215;
-                value++;
+                ia_BCC[i] = 16777215;
+                i++;
             }
-            while (value < length);
+            while (i < ia_BCC.Length);
         }
         // -1 marks that no scheme has been applied yet. Set_FormColors always stores values in
         // 0..255.
@@ -171,8 +163,6 @@ public class Color_Form : Form
         fm.BackColor = Color.FromArgb(R, G, B);
         eqtbl.BackColor = Color.FromArgb(R, G, B);
         rps.BackColor = Color.FromArgb(R, G, B);
-
-        GC.KeepAlive(this);
     }
 
     /// <summary>
@@ -184,7 +174,6 @@ public class Color_Form : Form
         Set_FormColors(212, 208, 200, 243, 242, 241);
         rb_Primary.Checked = true;
         bt_BackgroundColor.Hide();
-        GC.KeepAlive(this);
     }
 
     public void Set_SecondaryColor()
@@ -192,7 +181,6 @@ public class Color_Form : Form
         Set_FormColors(210, 220, 190, 238, 232, 170);
         rb_Second.Checked = true;
         bt_BackgroundColor.Hide();
-        GC.KeepAlive(this);
     }
 
     private void DisposeComponents()
@@ -201,7 +189,6 @@ public class Color_Form : Form
         {
             components.Dispose();
         }
-        GC.KeepAlive(this);
     }
 
     public void InitializeComponent()
@@ -304,7 +291,6 @@ public class Color_Form : Form
         // result, later colour changes and the radio buttons keep working when the form is shown
         // again.
         e.Cancel = true; // don't let the form actually close
-        GC.KeepAlive(this);
     }
 
     /// <summary>
@@ -316,7 +302,6 @@ public class Color_Form : Form
 
         Set_FormColors(212, 208, 200, 243, 242, 241);
         bt_BackgroundColor.Hide();
-        GC.KeepAlive(this);
     }
 
     private void rb_Second_Click(object sender, EventArgs e)
@@ -324,7 +309,6 @@ public class Color_Form : Form
 
         Set_FormColors(210, 220, 190, 238, 232, 170);
         bt_BackgroundColor.Hide();
-        GC.KeepAlive(this);
     }
 
     private void rb_Third_Click(object sender, EventArgs e)
@@ -332,22 +316,21 @@ public class Color_Form : Form
         // Custom only reveals the colour button. The colours do not change until a colour is
         // picked in the dialog.
         bt_BackgroundColor.Show();
-        GC.KeepAlive(this);
     }
 
     private void bt_BackgroundColor_Click(object sender, EventArgs e)
     {
-        using (ColorDialog withBlock = new ColorDialog())
+        using (ColorDialog colorDialog = new ColorDialog())
         {
-            withBlock.FullOpen = true;
+            colorDialog.FullOpen = true;
             // The dialog's swatch slots are seeded from the kept array, which Init must have
             // filled first.
-            withBlock.CustomColors = ia_BCC;
-            if (withBlock.ShowDialog() == DialogResult.OK)
+            colorDialog.CustomColors = ia_BCC;
+            if (colorDialog.ShowDialog() == DialogResult.OK)
             {
-                int red = withBlock.Color.R;
-                int green = withBlock.Color.G;
-                int blue = withBlock.Color.B;
+                int red = colorDialog.Color.R;
+                int green = colorDialog.Color.G;
+                int blue = colorDialog.Color.B;
                 // Each light component is the picked one plus 50, capped at 255; for example, a
                 // pick of (100, 220, 30) gives (150, 255, 80).
                 int lightRed = red + 50;
@@ -359,10 +342,9 @@ public class Color_Form : Form
                 Set_FormColors(red, green, blue, lightRed, lightGreen, lightBlue);
                 // Keeps the custom colours from this dialog so the next dialog opens with the same
                 // swatches. This only happens on OK, so cancelling keeps the previous set.
-                ia_BCC = (int[])withBlock.CustomColors.Clone();
+                ia_BCC = (int[])colorDialog.CustomColors.Clone();
             }
         }
-        GC.KeepAlive(this);
     }
 
     private void Color_Form_Click(object sender, EventArgs e)
@@ -370,10 +352,9 @@ public class Color_Form : Form
 
     }
 
-    [HandleProcessCorruptedStateExceptions]
-    protected override void Dispose(bool A_0)
+    protected override void Dispose(bool disposing)
     {
-        if (A_0)
+        if (disposing)
         {
             try
             {

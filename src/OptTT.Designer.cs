@@ -1,9 +1,5 @@
-#pragma warning disable
 using System;
 using System.ComponentModel;
-using System.Resources;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
 using System.Windows.Forms;
 
 public partial class OptTT : Form {

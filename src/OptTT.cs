@@ -1,10 +1,6 @@
-#pragma warning disable
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Resources;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
 using System.Windows.Forms;
 
 public partial class OptTT : Form {
@@ -18,7 +14,6 @@ public partial class OptTT : Form {
 		if (0 < i) {
 			do {
 				if (this._dgTreatments.Rows[j].Cells[0].FormattedValue.ToString() == s_Name) {
-					GC.KeepAlive(this);
 					return j;
 				}
 				j++;
@@ -37,7 +32,6 @@ public partial class OptTT : Form {
 		if (0 < i) {
 			do {
 				if (this.RetPri.Rows[j].Cells[1].FormattedValue.ToString() == s_Name) {
-					GC.KeepAlive(this);
 					return j;
 				}
 				j++;
@@ -47,46 +41,43 @@ public partial class OptTT : Form {
 	}
 	
 	public int CountChecked() {
-		int num = this.RetPri.RowCount - 1;
-		int num2 = 0;
-		int num3 = 0;
-		if (0 < num) {
+		int iRows = this.RetPri.RowCount - 1;
+		int i = 0;
+		int iN_Checked = 0;
+		if (0 < iRows) {
 			do {
-				String text = this.RetPri.Rows[num2].Cells[0].FormattedValue.ToString();
-				if (text == "true" || text == "True") {
-					num3++;
+				String s_Val = this.RetPri.Rows[i].Cells[0].FormattedValue.ToString();
+				if (s_Val == "true" || s_Val == "True") {
+					iN_Checked++;
 				}
-				num2++;
-			} while (num2 < num);
+				i++;
+			} while (i < iRows);
 		}
-		GC.KeepAlive(this);
-		return num3;
+		return iN_Checked;
 	}
 	
 	public void Treatment_Delete() {
 		Module1._SetEvent(1);
-		GC.KeepAlive(this);
 	}
 	
 	public void DGV_DeSelect(DataGridView dg) {
-		int num = dg.Rows.Count;
-		int num2 = dg.ColumnCount;
-		int num4 = 0;
-		if (0 < num) {
+		int iRows = dg.Rows.Count;
+		int iCols = dg.ColumnCount;
+		int i = 0;
+		if (0 < iRows) {
 			do {
-				int num5 = 0;
-				if (0 < num2) {
+				int j = 0;
+				if (0 < iCols) {
 					do {
-						if (dg.Rows[num4].Cells[num5].Selected.ToString() == "True") {
-							dg.Rows[num4].Cells[num5].Selected = false;
+						if (dg.Rows[i].Cells[j].Selected) {
+							dg.Rows[i].Cells[j].Selected = false;
 						}
-						num5++;
-					} while (num5 < num2);
+						j++;
+					} while (j < iCols);
 				}
-				num4++;
-			} while (num4 < num);
+				i++;
+			} while (i < iRows);
 		}
-		GC.KeepAlive(this);
 	}
 	
 	public OptTT() {
@@ -228,7 +219,6 @@ public partial class OptTT : Form {
 		rf.Set_TitLand("Settings Report", true);
 		rf.Text = "Settings Report";
 		rf.Show();
-		GC.KeepAlive(this);
 		return rf;
 	}
 	
@@ -1018,18 +1008,17 @@ public partial class OptTT : Form {
 	private void OptTT_FormClosing(Object sender, FormClosingEventArgs e) {
 		this.Hide();
 		e.Cancel = true;
-		GC.KeepAlive(this);
 	}
 	
 	private void toolTip1_Popup(Object sender, PopupEventArgs e) {
 	}
 	
 	private void _btRetPri_LoadDefaults_Click(Object sender, EventArgs e) {
-		String text = "This action will delete all existing entries in\n";
-		text += "the Retention Priority Grid and replace them with\n";
-		text += "some default entries.\n Do You Want To Continue...";
+		String s_Msg = "This action will delete all existing entries in\n";
+		s_Msg += "the Retention Priority Grid and replace them with\n";
+		s_Msg += "some default entries.\n Do You Want To Continue...";
 		// Any answer other than No replaces the grid.
-		if (MessageBox.Show(this, text, "Retention Priority", MessageBoxButtons.YesNo, MessageBoxIcon.Question,
+		if (MessageBox.Show(this, s_Msg, "Retention Priority", MessageBoxButtons.YesNo, MessageBoxIcon.Question,
 				MessageBoxDefaultButton.Button1) != DialogResult.No) {
 			this.RetPri_LoadDefault();
 			// Runs after the grid reload so the combo box lists the new default rows.
@@ -1043,21 +1032,19 @@ public partial class OptTT : Form {
 	}
 	
 	private void _btHelp_Click(Object sender, EventArgs e) {
-		Help_Form obj = new Help_Form();
-		obj.Text = "Crown Ratio Help";
-		String text = Application.StartupPath;
-		String value = "FuelSettingsRef.rtf";
-		text = text + "\\" + value;
+		Help_Form hf = new Help_Form();
+		hf.Text = "Crown Ratio Help";
+		String s_StartPath = Application.StartupPath;
+		String str_Name = "FuelSettingsRef.rtf";
+		s_StartPath = s_StartPath + "\\" + str_Name;
 		// The RTF file must be in the startup folder; LoadFile throws if it is missing.
-		obj.richTextBox1.LoadFile(text);
-		obj.Show();
-		GC.KeepAlive(this);
+		hf.richTextBox1.LoadFile(s_StartPath);
+		hf.Show();
 	}
 	
 	private void _btRPS_Click(Object sender, EventArgs e) {
 		this.rps.BringToFront();
 		this.rps.Show();
-		GC.KeepAlive(this);
 	}
 	
 	private void RetPri_DataError(Object sender, DataGridViewDataErrorEventArgs e) {
@@ -1080,6 +1067,5 @@ public partial class OptTT : Form {
 			SendKeys.Send("{Home}");
 			break;
 		}
-		GC.KeepAlive(this);
 	}
 }

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Drawing;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 
 
@@ -350,7 +349,6 @@ public partial class RPS_Wnd : Form
 		e.Cancel = true;
 	}
 
-	[HandleProcessCorruptedStateExceptions]
 	protected override void Dispose(bool disposing)
 	{
 		if (disposing)

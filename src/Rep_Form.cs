@@ -61,7 +61,6 @@ public class Rep_Form : System.Windows.Forms.Form
 		// Copies the RTF markup, not the control, so fonts and colours are kept. Later edits to
 		// the caller's box do not show here.
 		this.rtb.Rtf = rtb.Rtf;
-		GC.KeepAlive(this);
 		return 1;
 	}
 
@@ -77,12 +76,10 @@ public class Rep_Form : System.Windows.Forms.Form
 		saveFileDialog1.Filter = "rtf files (*.rtf)|*.rtf";
 		if (saveFileDialog1.ShowDialog() != DialogResult.OK)
 		{
-			GC.KeepAlive(this);
 			return 0;
 		}
 		string s_FN = saveFileDialog1.FileName;
 		rtb.SaveFile(s_FN, RichTextBoxStreamType.RichText);
-		GC.KeepAlive(this);
 		return 1;
 	}
 
@@ -99,11 +96,9 @@ public class Rep_Form : System.Windows.Forms.Form
 		openFileDialog1.FileName = "";
 		if (openFileDialog1.ShowDialog() != DialogResult.OK)
 		{
-			GC.KeepAlive(this);
 			return 0;
 		}
 		rtb.LoadFile(openFileDialog1.FileName);
-		GC.KeepAlive(this);
 		return 1;
 	}
 	/// <summary>
@@ -122,7 +117,6 @@ public class Rep_Form : System.Windows.Forms.Form
 		{
 			components.Dispose();
 		}
-		GC.KeepAlive(this);
 	}
 
 	protected override void Dispose(bool disposing)
@@ -278,30 +272,17 @@ public class Rep_Form : System.Windows.Forms.Form
 
 	private void fontToolStripMenuItem_Click(object sender, EventArgs e)
 	{
-		if (fontDialog1.ShowDialog() != DialogResult.OK)
-		{
-			GC.KeepAlive(this);
-		}
-		else
+		if (fontDialog1.ShowDialog() == DialogResult.OK)
 		{
 			rtb.SelectionFont = fontDialog1.Font;
-			GC.KeepAlive(this);
 		}
 	}
 
 	private void colorToolStripMenuItem_Click(object sender, EventArgs e)
 	{
-		if(colorDialog1.ShowDialog() != DialogResult.OK)
+		if(colorDialog1.ShowDialog() == DialogResult.OK)
 		{
-			GC.KeepAlive(this);
-		}
-		else
-		{
-			var cmn = new Color();
-
-			cmn= colorDialog1.Color;
-			rtb.SelectionColor = cmn;
-			GC.KeepAlive(this);
+			rtb.SelectionColor = colorDialog1.Color;
 		}
 	}
 
@@ -321,7 +302,6 @@ public class Rep_Form : System.Windows.Forms.Form
 		printDocument1.PrinterSettings.PrintRange = PrintRange.AllPages;
 		printPreviewDialog1.Document = printDocument1;
 		printPreviewDialog1.ShowDialog();
-		GC.KeepAlive(this);
 	}
 
 	private void printToolStripMenuItem_Click(object sender, EventArgs e)
@@ -339,7 +319,6 @@ public class Rep_Form : System.Windows.Forms.Form
 		{
 			printDialog1.Document.Print();
 		}
-		GC.KeepAlive(this);
 	}
 
 	/// <summary>
@@ -375,7 +354,6 @@ public class Rep_Form : System.Windows.Forms.Form
 			// The last page puts the text back, so a print from the preview window starts at the top.
 			StringToPrint = rtb.Text;
 		}
-		GC.KeepAlive(this);
 	}
 
 	private void Rep_Form_Load(object sender, EventArgs e)

@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using System.Runtime.ExceptionServices;
 
 public class Strata : Form
 {
@@ -13,7 +12,6 @@ public class Strata : Form
     }
 
     //Form overrides dispose to clean up the component list.
-    [HandleProcessCorruptedStateExceptions]
     protected override void Dispose(bool disposing)
     {
         if (disposing)
