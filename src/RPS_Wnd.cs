@@ -58,12 +58,12 @@ public partial class RPS_Wnd : Form
 	/// </summary>
 	public unsafe void GrpGrid_PutRow(sbyte* cr_Grp, sbyte* cr_Spe, sbyte* cr_Min, sbyte* cr_Max, sbyte* cr_Pri)
 	{
-		int num = this._dgSpecies.Rows.Add(1);
-		this._dgSpecies.Rows[num].Cells[0].Value = Module1._CharToStr(cr_Spe);
-		this._dgSpecies.Rows[num].Cells[1].Value = Module1._CharToStr(cr_Min);
-		this._dgSpecies.Rows[num].Cells[2].Value = Module1._CharToStr(cr_Max);
-		this._dgSpecies.Rows[num].Cells[3].Value = Module1._CharToStr(cr_Pri);
-		this._dgSpecies.Rows[num].Cells[4].Value = Module1._CharToStr(cr_Grp);
+		int iRow = this._dgSpecies.Rows.Add(1);
+		this._dgSpecies.Rows[iRow].Cells[0].Value = Module1._CharToStr(cr_Spe);
+		this._dgSpecies.Rows[iRow].Cells[1].Value = Module1._CharToStr(cr_Min);
+		this._dgSpecies.Rows[iRow].Cells[2].Value = Module1._CharToStr(cr_Max);
+		this._dgSpecies.Rows[iRow].Cells[3].Value = Module1._CharToStr(cr_Pri);
+		this._dgSpecies.Rows[iRow].Cells[4].Value = Module1._CharToStr(cr_Grp);
 	}
 
 	public void GrpGrid_PutGrpName(int i, string s_GrpNam)
@@ -82,8 +82,7 @@ public partial class RPS_Wnd : Form
 		this._cbSpeGrp.Items.Clear();
 		for (int i = 0; i < count; i++)
 		{
-			string text = this._cbGrpNam.Items[i].ToString();
-			this._cbSpeGrp.Items.Add(text);
+			this._cbSpeGrp.Items.Add(this._cbGrpNam.Items[i].ToString());
 		}
 		this.GrpLisBox_OptTTNone();
 	}
@@ -108,42 +107,39 @@ public partial class RPS_Wnd : Form
 				// Rows that referred to the deleted group fall back to "_None", which
 				// GrpLisBox_OptTTNone keeps present in the list, so the cell value stays valid for
 				// the combo column.
-				string value = "_None";
-				this._dgvRetPri.Rows[i].Cells[17].Value = value;
+				this._dgvRetPri.Rows[i].Cells[17].Value = "_None";
 			}
 		}
 	}
 
 	/// <summary>
-	/// The parameter is the name being added, despite its name; focus leaves column 17 first for
-	/// the same reason as in the delete.
+	/// Focus leaves column 17 first for the same reason as in the delete.
 	/// </summary>
-	public void GrpLisBox_OptTTAdd(string s_Del)
+	public void GrpLisBox_OptTTAdd(string s_GrpNam)
 	{
 		int currentRow = this._dgvRetPri.CurrentCell.RowIndex;
 		if (this._dgvRetPri.CurrentCell.ColumnIndex == 17)
 		{
 			this._dgvRetPri.CurrentCell = this._dgvRetPri.Rows[currentRow].Cells[16];
 		}
-		this._cbSpeGrp.Items.Add(s_Del);
+		this._cbSpeGrp.Items.Add(s_GrpNam);
 	}
 
 	public void GrpLisBox_OptTTNone()
 	{
-		int num = 0;
+		int iN_None = 0;
 		int count = this._cbSpeGrp.Items.Count;
 		for (int i = 0; i < count; i++)
 		{
 			if (this._cbSpeGrp.Items[i].ToString() == "_None")
 			{
-				num++;
+				iN_None++;
 			}
 		}
 		// "_None" is added only when absent, so repeated calls never duplicate it.
-		if (num == 0)
+		if (iN_None == 0)
 		{
-			string value = "_None";
-			this._cbSpeGrp.Items.Add(value);
+			this._cbSpeGrp.Items.Add("_None");
 		}
 	}
 
@@ -153,7 +149,7 @@ public partial class RPS_Wnd : Form
 		{
 			return;
 		}
-		string s_GrpNam = this._cbGrpNam.Text.ToString();
+		string s_GrpNam = this._cbGrpNam.Text;
 		this.GrpGrid_Load(s_GrpNam);
 	}
 
@@ -297,20 +293,20 @@ public partial class RPS_Wnd : Form
 
 	private void _btGrpGridSave_Click(object sender, EventArgs e)
 	{
-		string text = this._cbGrpNam.Text.ToString();
-		if (text == "")
+		string s_GrpNam = this._cbGrpNam.Text;
+		if (s_GrpNam == "")
 		{
 			MessageBox.Show("Please enter a Group Name");
 			return;
 		}
-		this.GrpGrid_Save(text);
-		if (this._cbGrpNam.FindStringExact(text) < 0)
+		this.GrpGrid_Save(s_GrpNam);
+		if (this._cbGrpNam.FindStringExact(s_GrpNam) < 0)
 		{
-			this._cbGrpNam.Items.Add(text);
+			this._cbGrpNam.Items.Add(s_GrpNam);
 		}
-		if (!this._cbSpeGrp.Items.Contains(text))
+		if (!this._cbSpeGrp.Items.Contains(s_GrpNam))
 		{
-			this._cbSpeGrp.Items.Add(text);
+			this._cbSpeGrp.Items.Add(s_GrpNam);
 		}
 	}
 
@@ -370,10 +366,9 @@ public partial class RPS_Wnd : Form
 
 	private void DisposeComponents()
 	{
-		IContainer container = this.components;
-		if (container != null)
+		if (this.components != null)
 		{
-			container.Dispose();
+			this.components.Dispose();
 		}
 	}
 
@@ -383,7 +378,7 @@ public partial class RPS_Wnd : Form
 
 	private void saveGroupToolStripMenuItem_Click(object sender, EventArgs e)
 	{
-		string s_GrpNam = this._cbGrpNam.Text.ToString();
+		string s_GrpNam = this._cbGrpNam.Text;
 		this.GrpGrid_Save(s_GrpNam);
 	}
 

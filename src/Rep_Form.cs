@@ -38,7 +38,7 @@ public class Rep_Form : System.Windows.Forms.Form
 	private ColorDialog colorDialog1;
 	private ContextMenuStrip contextMenuStrip1;
 	private ToolStripMenuItem pToolStripMenuItem;
-	private ToolStripMenuItem rintToolStripMenuItem;
+	private ToolStripMenuItem printPreviewContextToolStripMenuItem;
 	private ToolStripMenuItem printPageSetupToolStripMenuItem;
 	private PrintDocument printDocument1;
 	private PrintDialog printDialog1;
@@ -156,7 +156,7 @@ public class Rep_Form : System.Windows.Forms.Form
 		colorDialog1 = new System.Windows.Forms.ColorDialog();
 		contextMenuStrip1 = new System.Windows.Forms.ContextMenuStrip(components);
 		pToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
-		rintToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+		printPreviewContextToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 		printPageSetupToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 		printDocument1 = new System.Drawing.Printing.PrintDocument();
 		printDialog1 = new System.Windows.Forms.PrintDialog();
@@ -208,16 +208,16 @@ public class Rep_Form : System.Windows.Forms.Form
 		openFileDialog1.FileName = "openFileDialog1";
 		// contextMenuStrip1
 		contextMenuStrip1.ImageScalingSize = new System.Drawing.Size(24, 24);
-		contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { pToolStripMenuItem, rintToolStripMenuItem, printPageSetupToolStripMenuItem });
+		contextMenuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] { pToolStripMenuItem, printPreviewContextToolStripMenuItem, printPageSetupToolStripMenuItem });
 		contextMenuStrip1.Name = "contextMenuStrip1";
 		contextMenuStrip1.Size = new System.Drawing.Size(215, 100);
 		// pToolStripMenuItem
 		pToolStripMenuItem.Name = "pToolStripMenuItem";
 		pToolStripMenuItem.Size = new System.Drawing.Size(214, 32);
-		// rintToolStripMenuItem
-		rintToolStripMenuItem.Name = "rintToolStripMenuItem";
-		rintToolStripMenuItem.Size = new System.Drawing.Size(214, 32);
-		rintToolStripMenuItem.Text = "Print Preview";
+		// printPreviewContextToolStripMenuItem
+		printPreviewContextToolStripMenuItem.Name = "printPreviewContextToolStripMenuItem";
+		printPreviewContextToolStripMenuItem.Size = new System.Drawing.Size(214, 32);
+		printPreviewContextToolStripMenuItem.Text = "Print Preview";
 		// printPageSetupToolStripMenuItem
 		printPageSetupToolStripMenuItem.Name = "printPageSetupToolStripMenuItem";
 		printPageSetupToolStripMenuItem.Size = new System.Drawing.Size(214, 32);
@@ -288,12 +288,10 @@ public class Rep_Form : System.Windows.Forms.Form
 
 	private void printPreviewToolStripMenuItem_Click(object sender, EventArgs e)
 	{
-		bool b = b_Landscape;
 		// Orientation must be set before the preview runs, because MarginBounds and the page
 		// breaks depend on it.
-		printDocument1.DefaultPageSettings.Landscape = b;
-		System.Drawing.Size s = new System.Drawing.Size(800, 1000);
-		printPreviewDialog1.ClientSize = s;
+		printDocument1.DefaultPageSettings.Landscape = b_Landscape;
+		printPreviewDialog1.ClientSize = new System.Drawing.Size(800, 1000);
 
 		// Resets the text before each run because printDocument1_PrintPage shortens StringToPrint
 		// page by page. Without this a second print would start partway through.
@@ -311,8 +309,7 @@ public class Rep_Form : System.Windows.Forms.Form
 		StringToPrint = rtb.Text;
 
 		printDocument1.DocumentName = s_Title;
-		bool b = b_Landscape;
-		printDocument1.DefaultPageSettings.Landscape = b;
+		printDocument1.DefaultPageSettings.Landscape = b_Landscape;
 		printDialog1.Document = printDocument1;
 
 		if(printDialog1.ShowDialog() == DialogResult.OK)
@@ -328,25 +325,21 @@ public class Rep_Form : System.Windows.Forms.Form
 	private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
 	{
 		Rectangle rc = e.MarginBounds;
-		SizeF s_rc = (SizeF)rc.Size;
 		string s = StringToPrint;
-		System.Drawing.Font F = rtb.Font;
 		int i_chr, i_lines;
 		// Measures with the same font, layout size and StringFormat that DrawString uses, so i_chr
 		// matches the characters that actually appear in the page box.
-		e.Graphics.MeasureString(s, F, s_rc, StringFormat.GenericTypographic, out i_chr,out i_lines);
-		RectangleF rcTxt = (RectangleF)e.MarginBounds;
-		string strPnt = StringToPrint;
+		e.Graphics.MeasureString(s, rtb.Font, rc.Size, StringFormat.GenericTypographic, out i_chr,out i_lines);
 		// Draws the whole remaining text clipped to the margin box. Only the first i_chr
 		// characters fit, and the rest is cut off here.
-		e.Graphics.DrawString(strPnt, rtb.Font, Brushes.Black, rcTxt, StringFormat.GenericTypographic);
+		e.Graphics.DrawString(s, rtb.Font, Brushes.Black, rc, StringFormat.GenericTypographic);
 		// Example: 5000 characters are left and 1800 fit, so the next page starts at character
 		// 1800 with 3200 left.
-		string s_temp = StringToPrint.Substring(i_chr);
-		if(s_temp.Length > 0)
+		string s_Rest = s.Substring(i_chr);
+		if(s_Rest.Length > 0)
 		{
 			e.HasMorePages = true;
-			StringToPrint = s_temp;
+			StringToPrint = s_Rest;
 		}
 		else
 		{

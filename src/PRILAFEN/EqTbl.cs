@@ -83,12 +83,9 @@ namespace PRILAFEN
 
         private void _dgEqTbl_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            int iRow, iCol;
-            iRow = e.RowIndex;
-            iCol = e.ColumnIndex;
             // Header clicks arrive with a row or column index of -1, and Reference receives them
             // unchanged.
-            Reference(iRow, iCol);
+            Reference(e.RowIndex, e.ColumnIndex);
         }
         private void label2_Click(object sender, EventArgs e)
         {

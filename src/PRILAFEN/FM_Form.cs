@@ -39,15 +39,15 @@ namespace PRILAFEN
 
         private void _btHelp_Click(object sender, EventArgs e)
         {
-            String _s_TempFolder = System.Windows.Forms.Application.StartupPath;
-            String _s_File = "FireMon-Help.rtf";
+            String s_StartPath = System.Windows.Forms.Application.StartupPath;
+            String str_Name = "FireMon-Help.rtf";
             // The help file is expected beside the executable; LoadFile throws if it is absent or
             // not valid RTF.
-            _s_TempFolder = _s_TempFolder + "\\" + _s_File;
+            s_StartPath = s_StartPath + "\\" + str_Name;
             // A new help window is created on each click, so repeated clicks open several copies.
-            Help_Form _Help = new Help_Form();
-            _Help.richTextBox1.LoadFile(_s_TempFolder);
-            _Help.Show();
+            Help_Form hf = new Help_Form();
+            hf.richTextBox1.LoadFile(s_StartPath);
+            hf.Show();
         }
 
         private void FM_Form_Load(object sender, EventArgs e)

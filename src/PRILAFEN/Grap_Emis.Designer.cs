@@ -299,7 +299,7 @@ namespace PRILAFEN
             this._udRotation.Size = new System.Drawing.Size(49, 20);
             this._udRotation.TabIndex = 13;
             this._udRotation.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this._udRotation.ValueChanged += new System.EventHandler(this.numericUpDown1_ValueChanged);
+            this._udRotation.ValueChanged += new System.EventHandler(this._udRotation_ValueChanged);
             // 
             // _upInclination
             // 
@@ -336,7 +336,7 @@ namespace PRILAFEN
             this._txGEflPM25.Size = new System.Drawing.Size(53, 20);
             this._txGEflPM25.TabIndex = 15;
             this._txGEflPM25.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this._txGEflPM25.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+            this._txGEflPM25.TextChanged += new System.EventHandler(this._txGEflPM25_TextChanged);
             // 
             // _txGEflCO2
             // 
@@ -359,7 +359,7 @@ namespace PRILAFEN
             this._txGEflCO.Size = new System.Drawing.Size(53, 20);
             this._txGEflCO.TabIndex = 17;
             this._txGEflCO.TextAlign = System.Windows.Forms.HorizontalAlignment.Center;
-            this._txGEflCO.TextChanged += new System.EventHandler(this.textBox3_TextChanged);
+            this._txGEflCO.TextChanged += new System.EventHandler(this._txGEflCO_TextChanged);
             // 
             // _txGEflNOX
             // 

@@ -36,10 +36,6 @@ namespace PRILAFEN
         public float f_sNOX;
         public float f_sSO2;
 
-        /// <summary>
-        /// Order matters: the data pointers and plot path are stored before drawing, and totals are
-        /// filled in last from the same FuelCalc. This always returns 1.
-        /// </summary>
         static readonly string[] sa_Ser = { "PM25", "PM10", "CH4", "CO2", "CO", "NOX", "SO2", "Intensity" };
 
         public Grap_Emis()
@@ -145,6 +141,10 @@ namespace PRILAFEN
                 : sender == printPageSetupToolStripMenuItem ? 2 : sender == saveToFileToolStripMenuItem ? 3 : 4, s_PltPth);
         }
 
+        /// <summary>
+        /// Order matters: the data pointers and plot path are stored before drawing, and totals are
+        /// filled in last from the same FuelCalc. This always returns 1.
+        /// </summary>
         public Int32 Update(FuelCalc* FC, string s_Pth)
         {
             s_PltPth = s_Pth;
@@ -210,7 +210,7 @@ namespace PRILAFEN
             this._chGrap_Emis.ChartAreas["ChartArea1"].AxisY.Maximum = Y;
             // Gridlines sit at quarters of the Y limit; for example, Y = 200 gives an interval of
             // 50 and lines at 50, 100, 150 and 200.
-            YI = (Single)(Y) * ((Single)(0.25));
+            YI = Y * 0.25f;
             this._chGrap_Emis.ChartAreas["ChartArea1"].AxisY.Interval = YI;
 
 
@@ -261,7 +261,7 @@ namespace PRILAFEN
             DrawGraph();
         }
 
-        private void numericUpDown1_ValueChanged(object sender, EventArgs e)
+        private void _udRotation_ValueChanged(object sender, EventArgs e)
         {
             int i_Rot = (int)this._udRotation.Value;
 
@@ -289,11 +289,11 @@ namespace PRILAFEN
             this._upInclination.Value = i_Inc;
         }
 
-        private void textBox1_TextChanged(object sender, EventArgs e)
+        private void _txGEflPM25_TextChanged(object sender, EventArgs e)
         {
         }
 
-        private void textBox3_TextChanged(object sender, EventArgs e)
+        private void _txGEflCO_TextChanged(object sender, EventArgs e)
         {
         }
 
