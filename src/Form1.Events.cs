@@ -132,7 +132,7 @@ public partial class Form1 : System.Windows.Forms.Form
         Close();
     }
 
-    private void projectToolStripMenuItem_Click(object sender, EventArgs e)
+    private void fileToolStripMenuItem_Click(object sender, EventArgs e)
     {
     }
 
@@ -156,15 +156,15 @@ public partial class Form1 : System.Windows.Forms.Form
     {
     }
 
-    private void textBox1_TextChanged(object sender, EventArgs e)
+    private void _txBBCSC1snd_TextChanged(object sender, EventArgs e)
     {
     }
 
-    private void textBox3_TextChanged(object sender, EventArgs e)
+    private void _txAGFMoss_TextChanged(object sender, EventArgs e)
     {
     }
 
-    private void textBox3_TextChanged_1(object sender, EventArgs e)
+    private void _txFMSsav1Hr_TextChanged(object sender, EventArgs e)
     {
     }
 
@@ -430,7 +430,7 @@ public partial class Form1 : System.Windows.Forms.Form
     //***************************************************
     private void CBD_MenuItem_Click(object sender, EventArgs e)
     {
-        Chart_Menu(_chCBD, sender == Print ? 0 : sender == PrintPreview ? 1 : sender == PrintPageSetup ? 2 : sender == toolStripMenuItem1 ? 3 : 4, s_UserFolder);
+        Chart_Menu(_chCBD, sender == Print ? 0 : sender == PrintPreview ? 1 : sender == PrintPageSetup ? 2 : sender == saveToFileToolStripMenuItem ? 3 : 4, s_UserFolder);
     }
 
     //***************************************************
@@ -514,7 +514,7 @@ public partial class Form1 : System.Windows.Forms.Form
         graphForm.BringToFront();
     }
 
-    private unsafe void emissionToolStripMenuItem1_Click(object sender, EventArgs e)
+    private unsafe void emissionGraphToolStripMenuItem_Click(object sender, EventArgs e)
     {
         if (!Eng.b_Run)
         {
@@ -553,22 +553,22 @@ public partial class Form1 : System.Windows.Forms.Form
 
     private void batchToolStripMenuItem_Click(object sender, EventArgs e)
     {
-        if (Batch_Run() > 0) summaryToolStripMenuItem_Click(sender, e);
+        if (Batch_Run() > 0) showBatchSummaryToolStripMenuItem_Click(sender, e);
     }
 
-    private void summaryToolStripMenuItem_Click(object sender, EventArgs e)
+    private void showBatchSummaryToolStripMenuItem_Click(object sender, EventArgs e)
     {
         strata.Show();
         strata.BringToFront();
     }
 
-    private void prToolStripMenuItem_Click(object sender, EventArgs e)
+    private void treatmentFileToolStripMenuItem_Click(object sender, EventArgs e)
     {
         string s = Save_Dialog("FuelCalc_Treatments.csv");
         if (s != null) opttt.Treatment_CSV_Write(s);
     }
 
-    private void fireMonExportToolStripMenuItem_Click_1(object sender, EventArgs e)
+    private void fireMonExportToolStripMenuItem_Click(object sender, EventArgs e)
     {
         fm.Show();
     }
@@ -587,7 +587,7 @@ public partial class Form1 : System.Windows.Forms.Form
     }
 
     // ---------------- Help menu ----------------
-    private void helpToolStripMenuItem1_Click(object sender, EventArgs e)
+    private void userGuideToolStripMenuItem_Click(object sender, EventArgs e)
     {
         LoadHelp_File();
     }
@@ -609,13 +609,13 @@ public partial class Form1 : System.Windows.Forms.Form
         Report_Show("Plot Report", Plot_Report_Text(), false).Show();
     }
 
-    private void treeToolStripMenuItem_Click(object sender, EventArgs e)
+    private void treeReportToolStripMenuItem_Click(object sender, EventArgs e)
     {
         if (Eng.Cur == null) { MessageBox.Show("Please input a plot file first."); return; }
         Report_Show("Tree Report", Tree_Report_Text(), true).Show();
     }
 
-    private void standardToolStripMenuItem_Click(object sender, EventArgs e)
+    private void plotTreeReportToolStripMenuItem_Click(object sender, EventArgs e)
     {
         plotReportToolStripMenuItem_Click(sender, e);
     }

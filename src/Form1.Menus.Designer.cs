@@ -256,7 +256,7 @@ using System.Drawing;
             this.menuStrip1.GripMargin = new System.Windows.Forms.Padding(2, 2, 0, 2);
             this.menuStrip1.ImageScalingSize = new System.Drawing.Size(24, 24);
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.projectToolStripMenuItem,
+            this.fileToolStripMenuItem,
             this.reportToolStripMenuItem,
             this.graphToolStripMenuItem,
             this.optionsToolStripMenuItem,
@@ -268,23 +268,23 @@ using System.Drawing;
             this.menuStrip1.TabIndex = 216;
             this.menuStrip1.Text = "menuStrip1";
         //
-        // projectToolStripMenuItem
+        // fileToolStripMenuItem
         //
-            this.projectToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.fileToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.openToolStripMenuItem,
             this.saveAsProjectToolStripMenuItem,
             this.saveToolStripMenuItem,
             this.newProjectToolStripMenuItem,
             this.toolStripSeparator1,
             this.inputFFIToolStripMenuItem,
-            this.inputStandardToolStripMenuItem,
+            this.inputFVSToolStripMenuItem,
             this.inputFCDToolStripMenuItem,
             this.toolStripSeparator2,
             this.exitToolStripMenuItem});
-            this.projectToolStripMenuItem.Name = "projectToolStripMenuItem";
-            this.projectToolStripMenuItem.Size = new System.Drawing.Size(54, 29);
-            this.projectToolStripMenuItem.Text = "File";
-            this.projectToolStripMenuItem.Click += new System.EventHandler(this.projectToolStripMenuItem_Click);
+            this.fileToolStripMenuItem.Name = "fileToolStripMenuItem";
+            this.fileToolStripMenuItem.Size = new System.Drawing.Size(54, 29);
+            this.fileToolStripMenuItem.Text = "File";
+            this.fileToolStripMenuItem.Click += new System.EventHandler(this.fileToolStripMenuItem_Click);
         //
         // openToolStripMenuItem
         //
@@ -331,13 +331,13 @@ using System.Drawing;
             this.inputFFIToolStripMenuItem.Text = "Input FFI";
             this.inputFFIToolStripMenuItem.Click += new System.EventHandler(this.inputFFIToolStripMenuItem_Click);
         //
-        // inputStandardToolStripMenuItem
+        // inputFVSToolStripMenuItem
         //
-            this.inputStandardToolStripMenuItem.Name = "inputStandardToolStripMenuItem";
-            this.inputStandardToolStripMenuItem.Size = new System.Drawing.Size(230, 34);
-            this.inputStandardToolStripMenuItem.Text = "Input FVS";
-            this.inputStandardToolStripMenuItem.Visible = false;
-            this.inputStandardToolStripMenuItem.Click += new System.EventHandler(this.MainMenu_File_FVS);
+            this.inputFVSToolStripMenuItem.Name = "inputFVSToolStripMenuItem";
+            this.inputFVSToolStripMenuItem.Size = new System.Drawing.Size(230, 34);
+            this.inputFVSToolStripMenuItem.Text = "Input FVS";
+            this.inputFVSToolStripMenuItem.Visible = false;
+            this.inputFVSToolStripMenuItem.Click += new System.EventHandler(this.MainMenu_File_FVS);
         //
         // inputFCDToolStripMenuItem
         //
@@ -362,9 +362,9 @@ using System.Drawing;
         // reportToolStripMenuItem
         //
             this.reportToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.standardToolStripMenuItem,
+            this.plotTreeReportToolStripMenuItem,
             this.plotReportToolStripMenuItem,
-            this.treeToolStripMenuItem,
+            this.treeReportToolStripMenuItem,
             this.plotCSVFileToolStripMenuItem,
             this.treeCSVFileToolStripMenuItem,
             this.emissionReportToolStripMenuItem,
@@ -373,13 +373,13 @@ using System.Drawing;
             this.reportToolStripMenuItem.Size = new System.Drawing.Size(81, 29);
             this.reportToolStripMenuItem.Text = "Report";
         //
-        // standardToolStripMenuItem
+        // plotTreeReportToolStripMenuItem
         //
-            this.standardToolStripMenuItem.Name = "standardToolStripMenuItem";
-            this.standardToolStripMenuItem.Size = new System.Drawing.Size(299, 34);
-            this.standardToolStripMenuItem.Text = "Plot/Tree Report";
-            this.standardToolStripMenuItem.Visible = false;
-            this.standardToolStripMenuItem.Click += new System.EventHandler(this.standardToolStripMenuItem_Click);
+            this.plotTreeReportToolStripMenuItem.Name = "plotTreeReportToolStripMenuItem";
+            this.plotTreeReportToolStripMenuItem.Size = new System.Drawing.Size(299, 34);
+            this.plotTreeReportToolStripMenuItem.Text = "Plot/Tree Report";
+            this.plotTreeReportToolStripMenuItem.Visible = false;
+            this.plotTreeReportToolStripMenuItem.Click += new System.EventHandler(this.plotTreeReportToolStripMenuItem_Click);
         //
         // plotReportToolStripMenuItem
         //
@@ -388,12 +388,12 @@ using System.Drawing;
             this.plotReportToolStripMenuItem.Text = "Plot Report";
             this.plotReportToolStripMenuItem.Click += new System.EventHandler(this.plotReportToolStripMenuItem_Click);
         //
-        // treeToolStripMenuItem
+        // treeReportToolStripMenuItem
         //
-            this.treeToolStripMenuItem.Name = "treeToolStripMenuItem";
-            this.treeToolStripMenuItem.Size = new System.Drawing.Size(299, 34);
-            this.treeToolStripMenuItem.Text = "Tree Report";
-            this.treeToolStripMenuItem.Click += new System.EventHandler(this.treeToolStripMenuItem_Click);
+            this.treeReportToolStripMenuItem.Name = "treeReportToolStripMenuItem";
+            this.treeReportToolStripMenuItem.Size = new System.Drawing.Size(299, 34);
+            this.treeReportToolStripMenuItem.Text = "Tree Report";
+            this.treeReportToolStripMenuItem.Click += new System.EventHandler(this.treeReportToolStripMenuItem_Click);
         //
         // plotCSVFileToolStripMenuItem
         //
@@ -477,7 +477,7 @@ using System.Drawing;
         //
             this.graphToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.fuelToolStripMenuItem,
-            this.emissionToolStripMenuItem1});
+            this.emissionGraphToolStripMenuItem});
             this.graphToolStripMenuItem.Name = "graphToolStripMenuItem";
             this.graphToolStripMenuItem.Size = new System.Drawing.Size(76, 29);
             this.graphToolStripMenuItem.Text = "Graph";
@@ -489,25 +489,25 @@ using System.Drawing;
             this.fuelToolStripMenuItem.Text = "Fuel Stand";
             this.fuelToolStripMenuItem.Click += new System.EventHandler(this.fuelToolStripMenuItem_Click);
         //
-        // emissionToolStripMenuItem1
+        // emissionGraphToolStripMenuItem
         //
-            this.emissionToolStripMenuItem1.Name = "emissionToolStripMenuItem1";
-            this.emissionToolStripMenuItem1.Size = new System.Drawing.Size(196, 34);
-            this.emissionToolStripMenuItem1.Text = "Emission";
-            this.emissionToolStripMenuItem1.Click += new System.EventHandler(this.emissionToolStripMenuItem1_Click);
+            this.emissionGraphToolStripMenuItem.Name = "emissionGraphToolStripMenuItem";
+            this.emissionGraphToolStripMenuItem.Size = new System.Drawing.Size(196, 34);
+            this.emissionGraphToolStripMenuItem.Text = "Emission";
+            this.emissionGraphToolStripMenuItem.Click += new System.EventHandler(this.emissionGraphToolStripMenuItem_Click);
         //
         // optionsToolStripMenuItem
         //
             this.optionsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.settingsToolStripMenuItem,
-            this.plotSummaryToolStripMenuItem,
-            this.summaryToolStripMenuItem,
+            this.runBatchSummaryToolStripMenuItem,
+            this.showBatchSummaryToolStripMenuItem,
             this.fireMonExportToolStripMenuItem,
             this.equationTableToolStripMenuItem,
             this.colorSettingsToolStripMenuItem,
             this.showFuelModleToolStripMenuItem,
             this.batchToolStripMenuItem,
-            this.prToolStripMenuItem});
+            this.treatmentFileToolStripMenuItem});
             this.optionsToolStripMenuItem.Name = "optionsToolStripMenuItem";
             this.optionsToolStripMenuItem.Size = new System.Drawing.Size(92, 29);
             this.optionsToolStripMenuItem.Text = "Options";
@@ -520,19 +520,19 @@ using System.Drawing;
             this.settingsToolStripMenuItem.Text = "Settings";
             this.settingsToolStripMenuItem.Click += new System.EventHandler(this.settingsToolStripMenuItem_Click);
         //
-        // plotSummaryToolStripMenuItem
+        // runBatchSummaryToolStripMenuItem
         //
-            this.plotSummaryToolStripMenuItem.Name = "plotSummaryToolStripMenuItem";
-            this.plotSummaryToolStripMenuItem.Size = new System.Drawing.Size(287, 34);
-            this.plotSummaryToolStripMenuItem.Text = "Run Batch Summary";
-            this.plotSummaryToolStripMenuItem.Click += new System.EventHandler(this.batchToolStripMenuItem_Click);
+            this.runBatchSummaryToolStripMenuItem.Name = "runBatchSummaryToolStripMenuItem";
+            this.runBatchSummaryToolStripMenuItem.Size = new System.Drawing.Size(287, 34);
+            this.runBatchSummaryToolStripMenuItem.Text = "Run Batch Summary";
+            this.runBatchSummaryToolStripMenuItem.Click += new System.EventHandler(this.batchToolStripMenuItem_Click);
         //
-        // summaryToolStripMenuItem
+        // showBatchSummaryToolStripMenuItem
         //
-            this.summaryToolStripMenuItem.Name = "summaryToolStripMenuItem";
-            this.summaryToolStripMenuItem.Size = new System.Drawing.Size(287, 34);
-            this.summaryToolStripMenuItem.Text = "Show Batch Summary";
-            this.summaryToolStripMenuItem.Click += new System.EventHandler(this.summaryToolStripMenuItem_Click);
+            this.showBatchSummaryToolStripMenuItem.Name = "showBatchSummaryToolStripMenuItem";
+            this.showBatchSummaryToolStripMenuItem.Size = new System.Drawing.Size(287, 34);
+            this.showBatchSummaryToolStripMenuItem.Text = "Show Batch Summary";
+            this.showBatchSummaryToolStripMenuItem.Click += new System.EventHandler(this.showBatchSummaryToolStripMenuItem_Click);
         //
         // fireMonExportToolStripMenuItem
         //
@@ -540,7 +540,7 @@ using System.Drawing;
             this.fireMonExportToolStripMenuItem.Size = new System.Drawing.Size(287, 34);
             this.fireMonExportToolStripMenuItem.Text = "FIREMON Export";
             this.fireMonExportToolStripMenuItem.Visible = false;
-            this.fireMonExportToolStripMenuItem.Click += new System.EventHandler(this.fireMonExportToolStripMenuItem_Click_1);
+            this.fireMonExportToolStripMenuItem.Click += new System.EventHandler(this.fireMonExportToolStripMenuItem_Click);
         //
         // equationTableToolStripMenuItem
         //
@@ -574,29 +574,29 @@ using System.Drawing;
             this.batchToolStripMenuItem.Visible = false;
             this.batchToolStripMenuItem.Click += new System.EventHandler(this.batchToolStripMenuItem_Click);
         //
-        // prToolStripMenuItem
+        // treatmentFileToolStripMenuItem
         //
-            this.prToolStripMenuItem.Name = "prToolStripMenuItem";
-            this.prToolStripMenuItem.Size = new System.Drawing.Size(287, 34);
-            this.prToolStripMenuItem.Text = "Treatment File";
-            this.prToolStripMenuItem.Click += new System.EventHandler(this.prToolStripMenuItem_Click);
+            this.treatmentFileToolStripMenuItem.Name = "treatmentFileToolStripMenuItem";
+            this.treatmentFileToolStripMenuItem.Size = new System.Drawing.Size(287, 34);
+            this.treatmentFileToolStripMenuItem.Text = "Treatment File";
+            this.treatmentFileToolStripMenuItem.Click += new System.EventHandler(this.treatmentFileToolStripMenuItem_Click);
         //
         // helpToolStripMenuItem
         //
             this.helpToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.helpToolStripMenuItem1,
+            this.userGuideToolStripMenuItem,
             this.MainMenu_Help_QuickRef,
             this.aboutToolStripMenuItem});
             this.helpToolStripMenuItem.Name = "helpToolStripMenuItem";
             this.helpToolStripMenuItem.Size = new System.Drawing.Size(65, 29);
             this.helpToolStripMenuItem.Text = "Help";
         //
-        // helpToolStripMenuItem1
+        // userGuideToolStripMenuItem
         //
-            this.helpToolStripMenuItem1.Name = "helpToolStripMenuItem1";
-            this.helpToolStripMenuItem1.Size = new System.Drawing.Size(240, 34);
-            this.helpToolStripMenuItem1.Text = "User Guide";
-            this.helpToolStripMenuItem1.Click += new System.EventHandler(this.helpToolStripMenuItem1_Click);
+            this.userGuideToolStripMenuItem.Name = "userGuideToolStripMenuItem";
+            this.userGuideToolStripMenuItem.Size = new System.Drawing.Size(240, 34);
+            this.userGuideToolStripMenuItem.Text = "User Guide";
+            this.userGuideToolStripMenuItem.Click += new System.EventHandler(this.userGuideToolStripMenuItem_Click);
         //
         // MainMenu_Help_QuickRef
         //

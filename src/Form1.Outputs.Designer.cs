@@ -111,7 +111,7 @@
             this._txFMSsav1Hr.Size = new System.Drawing.Size(50, 26);
             this._txFMSsav1Hr.TabIndex = 168;
             this._txFMSsav1Hr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this._txFMSsav1Hr.TextChanged += new System.EventHandler(this.textBox3_TextChanged_1);
+            this._txFMSsav1Hr.TextChanged += new System.EventHandler(this._txFMSsav1Hr_TextChanged);
             // 
             // _lbFMSGrass
             // 
@@ -792,7 +792,7 @@
             this.Print,
             this.PrintPreview,
             this.PrintPageSetup,
-            this.toolStripMenuItem1,
+            this.saveToFileToolStripMenuItem,
             this.saveToClipboardToolStripMenuItem});
             this._cmenuGraph.Name = "_cmenuGraph";
             this._cmenuGraph.Size = new System.Drawing.Size(228, 164);
@@ -818,12 +818,12 @@
             this.PrintPageSetup.Text = "Print Page Setup";
             this.PrintPageSetup.Click += new System.EventHandler(this.CBD_MenuItem_Click);
             // 
-            // toolStripMenuItem1
+            // saveToFileToolStripMenuItem
             // 
-            this.toolStripMenuItem1.Name = "toolStripMenuItem1";
-            this.toolStripMenuItem1.Size = new System.Drawing.Size(227, 32);
-            this.toolStripMenuItem1.Text = "Save To File";
-            this.toolStripMenuItem1.Click += new System.EventHandler(this.CBD_MenuItem_Click);
+            this.saveToFileToolStripMenuItem.Name = "saveToFileToolStripMenuItem";
+            this.saveToFileToolStripMenuItem.Size = new System.Drawing.Size(227, 32);
+            this.saveToFileToolStripMenuItem.Text = "Save To File";
+            this.saveToFileToolStripMenuItem.Click += new System.EventHandler(this.CBD_MenuItem_Click);
             // 
             // saveToClipboardToolStripMenuItem
             // 

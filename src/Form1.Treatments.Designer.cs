@@ -711,7 +711,7 @@ public partial class Form1 : System.Windows.Forms.Form
         this._txBBCSC1snd.TabIndex = 96;
         this._txBBCSC1snd.TextAlign = HorizontalAlignment.Right;
         this.toolTip1.SetToolTip(this._txBBCSC1snd, "Consumed by broadcast burn");
-        this._txBBCSC1snd.TextChanged += new System.EventHandler(this.textBox1_TextChanged);
+        this._txBBCSC1snd.TextChanged += new System.EventHandler(this._txBBCSC1snd_TextChanged);
         // 
         // _txBBCSC2snd
         // 
@@ -906,7 +906,7 @@ public partial class Form1 : System.Windows.Forms.Form
         this._txAGFMoss.Size = new System.Drawing.Size(52, 26);
         this._txAGFMoss.TabIndex = 111;
         this._txAGFMoss.TextAlign = HorizontalAlignment.Right;
-        this._txAGFMoss.TextChanged += new System.EventHandler(this.textBox3_TextChanged);
+        this._txAGFMoss.TextChanged += new System.EventHandler(this._txAGFMoss_TextChanged);
         // 
         // _txAGFShrub
         // 

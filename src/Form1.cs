@@ -59,20 +59,20 @@ public partial class Form1 : System.Windows.Forms.Form
     private System.Windows.Forms.TextBox _txPrjFilNam;
     private System.Windows.Forms.SaveFileDialog _fdb_SaveProject;
     private System.Windows.Forms.MenuStrip menuStrip1;
-    private System.Windows.Forms.ToolStripMenuItem projectToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem openToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem saveToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem reportToolStripMenuItem;
-    private System.Windows.Forms.ToolStripMenuItem standardToolStripMenuItem;
-    private System.Windows.Forms.ToolStripMenuItem treeToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem plotTreeReportToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem treeReportToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem graphToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem fuelToolStripMenuItem;
-    private System.Windows.Forms.ToolStripMenuItem emissionToolStripMenuItem1;
+    private System.Windows.Forms.ToolStripMenuItem emissionGraphToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem optionsToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem;
-    private System.Windows.Forms.ToolStripMenuItem helpToolStripMenuItem1;
+    private System.Windows.Forms.ToolStripMenuItem userGuideToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem inputFFIToolStripMenuItem;
-    private System.Windows.Forms.ToolStripMenuItem inputStandardToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem inputFVSToolStripMenuItem;
     public System.Windows.Forms.Button _btRetPriRefresh;
     private System.Windows.Forms.ComboBox _cbRetPri;
     private System.Windows.Forms.ToolStripMenuItem equationTableToolStripMenuItem;
@@ -93,7 +93,7 @@ public partial class Form1 : System.Windows.Forms.Form
     private System.Windows.Forms.ComboBox _cbTreatment;
     public System.Windows.Forms.TextBox _tx_BulkDensity_Pre;
     public System.Windows.Forms.TextBox _tx_BulkDensity_Post;
-    private System.Windows.Forms.ToolStripMenuItem prToolStripMenuItem;
+    private System.Windows.Forms.ToolStripMenuItem treatmentFileToolStripMenuItem;
     public System.Windows.Forms.GroupBox _gbThinning;
     public System.Windows.Forms.GroupBox _gbPrune;
     private System.Windows.Forms.Label label5;
@@ -175,9 +175,9 @@ public partial class Form1 : System.Windows.Forms.Form
     private ToolStripMenuItem emissionSummarycsvToolStripMenuItem;
     private ToolStripMenuItem aboutToolStripMenuItem;
     private ToolStripMenuItem exitToolStripMenuItem;
-    private ToolStripMenuItem plotSummaryToolStripMenuItem;
+    private ToolStripMenuItem runBatchSummaryToolStripMenuItem;
     private ToolStripMenuItem saveAsProjectToolStripMenuItem;
-    private ToolStripMenuItem summaryToolStripMenuItem;
+    private ToolStripMenuItem showBatchSummaryToolStripMenuItem;
     private CheckBox _ckPile;
     private CheckBox _ckThin;
     private ToolStripMenuItem showFuelModleToolStripMenuItem;
@@ -188,7 +188,7 @@ public partial class Form1 : System.Windows.Forms.Form
     public System.Windows.Forms.ToolStripMenuItem Print;
     public System.Windows.Forms.ToolStripMenuItem PrintPreview;
     public System.Windows.Forms.ToolStripMenuItem PrintPageSetup;
-    public System.Windows.Forms.ToolStripMenuItem toolStripMenuItem1;
+    public System.Windows.Forms.ToolStripMenuItem saveToFileToolStripMenuItem;
     public System.Windows.Forms.ToolStripMenuItem saveToClipboardToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem treeCSVFileToolStripMenuItem;
     private System.Windows.Forms.ToolStripMenuItem plotCSVFileToolStripMenuItem;
@@ -416,7 +416,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         // An empty project box means no project is loaded, so the user folder is used.
         // Whitespace-only text is not treated as empty.
-        string cs_Path = _txPrjFilNam.Text.ToString();
+        string cs_Path = _txPrjFilNam.Text;
         if (cs_Path == "")
         {
             return s_UserFolder;
@@ -425,8 +425,7 @@ public partial class Form1 : System.Windows.Forms.Form
         {
             // GetDirectoryName returns an empty string for a bare file name with no folder, and
             // null for a root such as a drive alone. Callers must handle both.
-            string cs_Pat1 = System.IO.Path.GetDirectoryName(cs_Path);
-            return cs_Pat1;
+            return System.IO.Path.GetDirectoryName(cs_Path);
         }
     }
     //***************************************************
@@ -438,7 +437,7 @@ public partial class Form1 : System.Windows.Forms.Form
     public string Plt_GetPath()
     {
         // Same rule as Prj_GetPath, but for the plot file box.
-        string cs_Path = _txPltFilNam.Text.ToString();
+        string cs_Path = _txPltFilNam.Text;
         if (cs_Path == "")
         {
             return s_UserFolder;
@@ -446,8 +445,7 @@ public partial class Form1 : System.Windows.Forms.Form
         else
         {
             // As above, this can be an empty string or null, not a folder.
-            string cs_Pat1 = System.IO.Path.GetDirectoryName(cs_Path);
-            return cs_Pat1;
+            return System.IO.Path.GetDirectoryName(cs_Path);
         }
     }
     //***************************************************
@@ -459,14 +457,13 @@ public partial class Form1 : System.Windows.Forms.Form
     public string Prj_GetFileName()
     {
         // With no project name yet, FuelCalc.fcp is offered as the default.
-        string cs_Path = _txPrjFilNam.Text.ToString();
+        string cs_Path = _txPrjFilNam.Text;
         if (cs_Path == "")
             return "FuelCalc.fcp";
         else
         {
             // A path ending in a separator gives an empty file name here.
-            string cs_Pat1 = System.IO.Path.GetFileName(cs_Path);
-            return cs_Pat1;
+            return System.IO.Path.GetFileName(cs_Path);
         }
     }
 
@@ -480,7 +477,7 @@ public partial class Form1 : System.Windows.Forms.Form
     {
         // The same text box value is handed to _StrToChar with the caller's buffer and is also
         // returned. The buffer is owned by the caller.
-        string cs_CR_PFN = _txPltFilNam.Text.ToString();
+        string cs_CR_PFN = _txPltFilNam.Text;
         fuelcalc.Utilities._StrToChar(cs_CR_PFN, cr_PFN);
 
         return cs_CR_PFN;
@@ -529,18 +526,13 @@ public partial class Form1 : System.Windows.Forms.Form
         // Each call adds one point to each of the three series, so a call per run builds up bars
         // side by side; nothing here clears earlier points. The series names must already exist on
         // graphForm._chFuels, and graphForm must be created before this is called.
-        String str_Name;
+        graphForm._chFuels.Series["Series1"].Points.AddY(Pre);
 
-        str_Name = "Series1";
-        graphForm._chFuels.Series[str_Name].Points.AddY(Pre);
-
-        str_Name = "Series2";
         // The second bar stacks pre-treatment fuel with both slash inputs. For example, Pre 10, TS
         // 4 and PS 1 give 15.
-        graphForm._chFuels.Series[str_Name].Points.AddY(TS + Pre + PS);
+        graphForm._chFuels.Series["Series2"].Points.AddY(TS + Pre + PS);
 
-        str_Name = "Series3";
-        graphForm._chFuels.Series[str_Name].Points.AddY(BBC);
+        graphForm._chFuels.Series["Series3"].Points.AddY(BBC);
     }
 
     //***************************************************
@@ -672,9 +664,9 @@ public partial class Form1 : System.Windows.Forms.Form
             // The FuelCalc object is torn down before its memory goes back with delete; reversing
             // these two calls would make DestroyFuelCalc work on freed memory.
             Utilities.DestroyFuelCalc(p_FC);
-            Utilities.delete(p_FC, 8);
+            Utilities.delete(p_FC, sizeof(FuelCalc));
         }
 
-        Utilities.delete(a_FcNES, 124);                  // FcNES size = 124 bytes size. Dynamic allocation size.
+        Utilities.delete(a_FcNES, sizeof(d_FcNES));
     }
 }

@@ -59,7 +59,7 @@ public class BurnTests
     public void Emission_Graph_Shows_The_Series_And_Totals_Add_Up()
     {
         Form1 f = Burned("Dry");
-        UI.Call(f, "emissionToolStripMenuItem1_Click");
+        UI.Call(f, "emissionGraphToolStripMenuItem_Click");
         PRILAFEN.Grap_Emis g = f.grap_emis;
         FC_Data d = f.Eng;
         Assert.Equal(d.i_Minutes, g._chGrap_Emis.Series["PM25"].Points.Count);
@@ -77,7 +77,7 @@ public class BurnTests
         Assert.Equal("30", UI.Tx(g, "_txXAxis").Text);
         Assert.Equal(30, g._chGrap_Emis.ChartAreas[0].AxisX.Maximum);
         Assert.Equal(5, g._chGrap_Emis.ChartAreas[0].AxisY.Maximum);
-        UI.Call(f, "emissionToolStripMenuItem1_Click");
+        UI.Call(f, "emissionGraphToolStripMenuItem_Click");
         Assert.Equal(d.i_Minutes, g._chGrap_Emis.ChartAreas[0].AxisX.Maximum);
     }
 
