@@ -158,9 +158,9 @@ public partial class Form1 : System.Windows.Forms.Form
         this.Species = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.DBH = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.Height = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.CrownHeight = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.CrownBase = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.CrownClass = new System.Windows.Forms.DataGridViewTextBoxColumn();
-        this.Class = new System.Windows.Forms.DataGridViewTextBoxColumn();
+        this.Status = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.Snag = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.TPA = new System.Windows.Forms.DataGridViewTextBoxColumn();
         this.Retention = new System.Windows.Forms.DataGridViewTextBoxColumn();
@@ -436,9 +436,9 @@ public partial class Form1 : System.Windows.Forms.Form
             this.Species,
             this.DBH,
             this.Height,
-            this.CrownHeight,
+            this.CrownBase,
             this.CrownClass,
-            this.Class,
+            this.Status,
             this.Snag,
             this.TPA,
             this.Retention,
@@ -479,12 +479,12 @@ public partial class Form1 : System.Windows.Forms.Form
         this.Height.ReadOnly = true;
         this.Height.Width = 55;
         // 
-        // CrownHeight
+        // CrownBase
         // 
-        this.CrownHeight.HeaderText = "Crown Base";
-        this.CrownHeight.Name = "CrownHeight";
-        this.CrownHeight.ReadOnly = true;
-        this.CrownHeight.Width = 60;
+        this.CrownBase.HeaderText = "Crown Base";
+        this.CrownBase.Name = "CrownBase";
+        this.CrownBase.ReadOnly = true;
+        this.CrownBase.Width = 60;
         // 
         // CrownClass
         // 
@@ -493,12 +493,12 @@ public partial class Form1 : System.Windows.Forms.Form
         this.CrownClass.ReadOnly = true;
         this.CrownClass.Width = 55;
         // 
-        // Class
+        // Status
         // 
-        this.Class.HeaderText = "Status";
-        this.Class.Name = "Class";
-        this.Class.ReadOnly = true;
-        this.Class.Width = 50;
+        this.Status.HeaderText = "Status";
+        this.Status.Name = "Status";
+        this.Status.ReadOnly = true;
+        this.Status.Width = 50;
         // 
         // Snag
         // 

@@ -135,9 +135,9 @@ public partial class Form1 : System.Windows.Forms.Form
     private DataGridViewTextBoxColumn Species;
     private DataGridViewTextBoxColumn DBH;
     private DataGridViewTextBoxColumn Height;
-    private DataGridViewTextBoxColumn CrownHeight;
+    private DataGridViewTextBoxColumn CrownBase;
     private DataGridViewTextBoxColumn CrownClass;
-    private DataGridViewTextBoxColumn Class;
+    private DataGridViewTextBoxColumn Status;
     private DataGridViewTextBoxColumn Snag;
     private DataGridViewTextBoxColumn TPA;
     private DataGridViewTextBoxColumn Retention;
