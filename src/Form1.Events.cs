@@ -92,7 +92,7 @@ public partial class Form1 : System.Windows.Forms.Form
         if (_cmPlots.SelectedIndex >= 0) Plot_Load(_cmPlots.SelectedIndex);
     }
 
-    private void _btGetPlots_Click(object sender, EventArgs e)
+    private void _btRetPriShow_Click(object sender, EventArgs e)
     {
         opttt.Show();
     }
@@ -299,7 +299,7 @@ public partial class Form1 : System.Windows.Forms.Form
         if (iR >= 0) opttt.RetPri.Rows[iR].Cells[1].Selected = true;
     }
 
-    private void _btRetPri_Click(object sender, EventArgs e)
+    private void _btRetPriRefresh_Click(object sender, EventArgs e)
     {
         opttt.RetPri_Form1ComboBoxLoad();
     }

@@ -218,7 +218,7 @@ using System.Drawing;
             this._btRetPriShow.Text = "Show Settings";
             this._btRetPriShow.UseVisualStyleBackColor = false;
             this._btRetPriShow.Visible = false;
-            this._btRetPriShow.Click += new System.EventHandler(this._btGetPlots_Click);
+            this._btRetPriShow.Click += new System.EventHandler(this._btRetPriShow_Click);
         //
         // label6
         //
@@ -624,7 +624,7 @@ using System.Drawing;
             this._btRetPriRefresh.Text = "Update";
             this._btRetPriRefresh.UseVisualStyleBackColor = false;
             this._btRetPriRefresh.Visible = false;
-            this._btRetPriRefresh.Click += new System.EventHandler(this._btRetPri_Click);
+            this._btRetPriRefresh.Click += new System.EventHandler(this._btRetPriRefresh_Click);
             this._btRetPriRefresh.MouseLeave += new System.EventHandler(this._btRetPriRefresh_MouseLeave);
             this._btRetPriRefresh.MouseHover += new System.EventHandler(this._btRetPriRefresh_MouseHover);
         //

@@ -245,7 +245,7 @@
             this.button1.Text = "Show";
             this.button1.UseVisualStyleBackColor = false;
             this.button1.Visible = false;
-            this.button1.Click += new System.EventHandler(this._btGetPlots_Click);
+            this.button1.Click += new System.EventHandler(this._btRetPriShow_Click);
             // 
             // label18
             // 
