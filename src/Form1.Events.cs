@@ -506,8 +506,8 @@ public partial class Form1 : System.Windows.Forms.Form
         }
         foreach (Series s in graphForm._chFuels.Series) s.Points.Clear();
         float f_TS = 0, f_PS = 0, f_Con = 0;
-        for (int i = 0; i < 14; i++) { f_TS += d.fa_ThinSlash[i]; f_PS += d.fa_PrunSlash[i]; }
-        for (int i = 0; i < 19; i++) f_Con += d.fa_Con[i];
+        for (int i = 0; i < d.fa_ThinSlash.Length; i++) { f_TS += d.fa_ThinSlash[i]; f_PS += d.fa_PrunSlash[i]; }
+        for (int i = 0; i < d.fa_Con.Length; i++) f_Con += d.fa_Con[i];
         FuelGraph(f_TS, f_PS, f_Con, d.Cur.Fuel.Total());
         graphForm.Draw_Stand(d);
         graphForm.Show();

@@ -31,8 +31,8 @@ public partial class Form1 : System.Windows.Forms.Form
         FC_Data d = Eng;
         Stand a = d.Pre, b = d.Post;
         float f_Sla = 0, f_Con = 0, f_AGF = 0;
-        for (int i = 0; i < 14; i++) f_Sla += d.fa_ThinSlash[i] + d.fa_PrunSlash[i];
-        for (int i = 0; i < 19; i++) { f_Con += d.fa_Con[i]; f_AGF += d.fa_AGF[i]; }
+        for (int i = 0; i < d.fa_ThinSlash.Length; i++) f_Sla += d.fa_ThinSlash[i] + d.fa_PrunSlash[i];
+        for (int i = 0; i < d.fa_Con.Length; i++) { f_Con += d.fa_Con[i]; f_AGF += d.fa_AGF[i]; }
         float[] fa = { a.CFL, b.CFL, a.CBD, b.CBD, a.CBH, b.CBH, a.SH, b.SH, a.Density, b.Density, a.SDI, b.SDI, a.Cover, b.Cover, a.BA, b.BA,
             a.QMD, b.QMD, a.Q75, b.Q75, d.NES.f_PreTI, d.NES.f_PosTI, d.NES.f_PreCI, d.NES.f_PosCI, d.f_StdCuFt, d.f_StdMerch, d.f_StdBdFt,
             d.f_HarCuFt, d.f_HarMerch, d.f_HarBdFt };
@@ -188,7 +188,7 @@ public partial class Form1 : System.Windows.Forms.Form
         sb.AppendLine("Emission Report    Plot: " + d.Cur.Name + "    " + _txPltFilNam.Text);
         sb.AppendLine("Flaming: " + _cbEmFlSm.Text + "   Duff RSC: " + _cbEmDuff.Text + "   Coarse Wood RSC: " + _cbEmCoWo.Text);
         float f_Con = 0;
-        for (int i = 0; i < 19; i++) f_Con += d.fa_Con[i];
+        for (int i = 0; i < d.fa_Con.Length; i++) f_Con += d.fa_Con[i];
         sb.AppendLine("Fuel consumed " + S(f_Con) + " t/ac, burn time " + d.i_Minutes + " min");
         sb.AppendLine();
         sb.AppendLine(string.Format("{0,-10}{1,14}{2,14}{3,14}", "lb/ac", "Flaming", "Smoldering", "Total"));

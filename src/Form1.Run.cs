@@ -92,7 +92,7 @@ public partial class Form1 : System.Windows.Forms.Form
         u.Litter = F(Pre_Litter); u.Duff = F(Pre_Duff); u.Lichen = F(Pre_Lichen); u.Moss = F(Pre_Moss); u.Shrub = F(Pre_Shrub);
         u.Herb = F(Pre_Grass); u.Hr1 = F(Pre_1Hr); u.Hr10 = F(Pre_10Hr); u.Hr100 = F(Pre_100Hr); u.Pile = F(Pre_Pile);
         TextBox[] ta_Snd = { Pre_Snd1, Pre_Snd2, Pre_Snd3, Pre_Snd4, Pre_Snd5 }, ta_Rot = { Pre_Rot1, Pre_Rot2, Pre_Rot3, Pre_Rot4, Pre_Rot5 };
-        for (int i = 0; i < 5; i++) { u.Snd[i] = F(ta_Snd[i]); u.Rot[i] = F(ta_Rot[i]); }
+        for (int i = 0; i < ta_Snd.Length; i++) { u.Snd[i] = F(ta_Snd[i]); u.Rot[i] = F(ta_Rot[i]); }
         u.DuffDepth = F(_txBroBurDufDep);
         FC_In p = d.In;
         p.f_CBDThres = F(opttt._txCBDThres); p.f_LayerWidth = F(opttt._txLayerWidth); p.f_RASpread = F(opttt._txRASpread);
@@ -138,7 +138,7 @@ public partial class Form1 : System.Windows.Forms.Form
         TextBox[] ta_Pos = { _txDensity, _txPostBasal, _txStaDenIdx, _txQMD, _txQ75, _txCanCov, _txAvailFuel, _txCBD, _txCBH, _txStdHgt };
         float[] fa_Pre = { a.Density, a.BA, a.SDI, a.QMD, a.Q75, a.Cover, a.CFL, a.CBD, a.CBH, a.SH };
         float[] fa_Pos = { b.Density, b.BA, b.SDI, b.QMD, b.Q75, b.Cover, b.CFL, b.CBD, b.CBH, b.SH };
-        for (int i = 0; i < 10; i++)
+        for (int i = 0; i < ta_Pre.Length; i++)
         {
             ta_Pre[i].Text = i == 7 ? S_CBD(a.CBD) : S(fa_Pre[i]);
             ta_Pos[i].Text = i == 7 ? S_CBD(b.CBD) : S(fa_Pos[i]);
@@ -154,12 +154,12 @@ public partial class Form1 : System.Windows.Forms.Form
         TextBox[] ta_AGF = { _txAGFDuff, _txAGFGrass, _txAGFLichen, _txAGFMoss, _txAGFShrub, _txAGFLitter, _txAGF1Hr, _txAGF10Hr, _txAGF100Hr,
             _txAGFSC1snd, _txAGFSC2snd, _txAGFSC3snd, _txAGFSC4snd, _txAGFSC5snd, _txAGFSC1rot, _txAGFSC2rot, _txAGFSC3rot, _txAGFSC4rot, _txAGFSC5rot };
         float f_Thin = 0;
-        for (int i = 0; i < 14; i++) f_Thin += d.fa_ThinSlash[i] + d.fa_PrunSlash[i];
-        for (int i = 0; i < 9; i++) ta_Thin[i].Text = S(d.fa_ThinSlash[i]);
-        for (int i = 0; i < 4; i++) ta_Prun[i].Text = S(d.fa_PrunSlash[i]);
-        for (int i = 0; i < 14; i++) ta_Pile[i].Text = S(d.fa_Piled[i]);
+        for (int i = 0; i < d.fa_ThinSlash.Length; i++) f_Thin += d.fa_ThinSlash[i] + d.fa_PrunSlash[i];
+        for (int i = 0; i < ta_Thin.Length; i++) ta_Thin[i].Text = S(d.fa_ThinSlash[i]);
+        for (int i = 0; i < ta_Prun.Length; i++) ta_Prun[i].Text = S(d.fa_PrunSlash[i]);
+        for (int i = 0; i < ta_Pile.Length; i++) ta_Pile[i].Text = S(d.fa_Piled[i]);
         float f_Con = 0, f_AGF = 0;
-        for (int i = 0; i < 19; i++)
+        for (int i = 0; i < ta_Con.Length; i++)
         {
             ta_Con[i].Text = S(d.fa_Con[i]);
             ta_AGF[i].Text = S(d.fa_AGF[i]);

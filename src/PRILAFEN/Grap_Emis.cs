@@ -52,12 +52,12 @@ namespace PRILAFEN
         public void Set_FuelCalc(FuelCalc* FC)
         {
             fuelcalc.FC_Data d = fuelcalc.Utilities.Data(FC);
-            float** pa = stackalloc float*[8];
+            float** pa = stackalloc float*[sa_Ser.Length];
             Module1.delete(fr_PM25); Module1.delete(fr_PM10); Module1.delete(fr_CH4); Module1.delete(fr_CO2);
             Module1.delete(fr_CO); Module1.delete(fr_NOX); Module1.delete(fr_SO2); Module1.delete(fr_Int);
             i_Minutes = d.i_Minutes;
             i_Cnt = d.i_Minutes;
-            for (int k = 0; k < 8; k++)
+            for (int k = 0; k < sa_Ser.Length; k++)
             {
                 pa[k] = (float*)System.Runtime.InteropServices.Marshal.AllocHGlobal(sizeof(float) * Math.Max(1, i_Cnt));
                 for (int m = 0; m < i_Cnt; m++) pa[k][m] = d.faa_Series[k][m];
@@ -77,7 +77,7 @@ namespace PRILAFEN
         public void DrawGraph()
         {
             float*[] pa = { fr_PM25, fr_PM10, fr_CH4, fr_CO2, fr_CO, fr_NOX, fr_SO2, fr_Int };
-            for (int k = 0; k < 8; k++)
+            for (int k = 0; k < pa.Length; k++)
             {
                 Series s = this._chGrap_Emis.Series[sa_Ser[k]];
                 s.Points.Clear();
@@ -100,7 +100,7 @@ namespace PRILAFEN
             TextBox[] ta_T = { _txGEtotPM25, _txGEtotPM10, _txGEtotCH4, _txGEtotCO2, _txGEtotCO, _txGEtotNOX, _txGEtotSO2 };
             float[] fa_F = { f_fPM25, f_fPM10, f_fCH4, f_fCO2, f_fCO, f_fNOX, f_fSO2 };
             float[] fa_S = { f_sPM25, f_sPM10, f_sCH4, f_sCO2, f_sCO, f_sNOX, f_sSO2 };
-            for (int k = 0; k < 7; k++)
+            for (int k = 0; k < ta_F.Length; k++)
             {
                 ta_F[k].Text = fa_F[k].ToString("F1", System.Globalization.CultureInfo.InvariantCulture);
                 ta_S[k].Text = fa_S[k].ToString("F1", System.Globalization.CultureInfo.InvariantCulture);
@@ -125,7 +125,7 @@ namespace PRILAFEN
             }
             double d_Max = 0;
             CheckBox[] ca = { _cbGE_PM25, _cbGE_PM10, _cbGE_CH4, _cbGE_CO2, _cbGE_CO, _cbGE_NOX, _cbGE_SO2, _cbGE_Intensity };
-            for (int k = 0; k < 8; k++)
+            for (int k = 0; k < ca.Length; k++)
                 if (ca[k].Checked)
                     foreach (DataPoint p in this._chGrap_Emis.Series[sa_Ser[k]].Points) d_Max = Math.Max(d_Max, p.YValues[0]);
             iX = Math.Max(1, i_Minutes);

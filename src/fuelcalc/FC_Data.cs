@@ -64,7 +64,7 @@ namespace fuelcalc
 
         public FC_Data()
         {
-            for (int i = 0; i < 8; i++) faa_Series[i] = new float[0];
+            for (int i = 0; i < faa_Series.Length; i++) faa_Series[i] = new float[0];
             FireBehavior.SetScenario(ref NES, "Dry");
         }
 
@@ -77,9 +77,9 @@ namespace fuelcalc
         public void Run()
         {
             FC_In p = In;
-            Array.Clear(fa_ThinSlash, 0, 14);
-            Array.Clear(fa_PrunSlash, 0, 14);
-            Array.Clear(fa_Piled, 0, 14);
+            Array.Clear(fa_ThinSlash, 0, fa_ThinSlash.Length);
+            Array.Clear(fa_PrunSlash, 0, fa_PrunSlash.Length);
+            Array.Clear(fa_Piled, 0, fa_Piled.Length);
             foreach (Tree t in Cur.Trees) { t.f_Thinned = 0; t.f_Killed = 0; t.f_Retention = 0; t.f_PostCBH = t.CBH; }
             Pre = Calc_Stand(t => t.Live() ? t.TPA : 0, false);
             if (p.b_Thin) Thin();

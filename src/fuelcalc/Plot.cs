@@ -37,7 +37,7 @@ namespace fuelcalc
         public float Total()
         {
             float f = Litter + Duff + Lichen + Moss + Shrub + Herb + Hr1 + Hr10 + Hr100;
-            for (int i = 0; i < 5; i++) f += Snd[i] + Rot[i];
+            for (int i = 0; i < Snd.Length; i++) f += Snd[i] + Rot[i];
             return f;
         }
     }
@@ -121,7 +121,7 @@ namespace fuelcalc
                     Fuels u = p.Fuel;
                     u.Litter = F("Litter"); u.Duff = F("Duff"); u.DuffDepth = F("DuffDepth"); u.Lichen = F("Lichen"); u.Moss = F("Moss");
                     u.Shrub = F("Shrub"); u.Herb = F("Herb"); u.Hr1 = F("1Hr"); u.Hr10 = F("10Hr"); u.Hr100 = F("100Hr"); u.Pile = F("Pile");
-                    for (int k = 0; k < 5; k++) { u.Snd[k] = F("Snd" + (k + 1)); u.Rot[k] = F("Rot" + (k + 1)); }
+                    for (int k = 0; k < u.Snd.Length; k++) { u.Snd[k] = F("Snd" + (k + 1)); u.Rot[k] = F("Rot" + (k + 1)); }
                 }
             }
             return l;

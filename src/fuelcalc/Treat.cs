@@ -179,7 +179,7 @@ namespace fuelcalc
             float[] fa_Pre = Pre_Rows();
             f_PileSlash = f_PileBurned = f_PileTotal = 0;
             float f_Gro = In.b_Pile ? In.f_PileGround / 100 : 0, f_Sla = In.b_Pile ? In.f_PileSlash / 100 : 0;
-            for (int i = 0; i < 14; i++)
+            for (int i = 0; i < fa_Pre.Length; i++)
             {
                 float f_G = fa_Pre[i] * f_Gro, f_S = (fa_ThinSlash[i] + fa_PrunSlash[i]) * f_Sla;
                 fa_Piled[i] = f_G;
@@ -203,10 +203,10 @@ namespace fuelcalc
             float[] fa_Pre = Pre_Rows();
             float f_Sla = In.b_Pile ? 1 - In.f_PileSlash / 100 : 1;
             fa_Avail[0] = u.Duff; fa_Avail[1] = u.Herb; fa_Avail[2] = u.Lichen; fa_Avail[3] = u.Moss; fa_Avail[4] = u.Shrub;
-            for (int i = 0; i < 14; i++)
+            for (int i = 0; i < fa_Pre.Length; i++)
                 fa_Avail[5 + i] = fa_Pre[i] - fa_Piled[i] + (fa_ThinSlash[i] + fa_PrunSlash[i]) * f_Sla;
             float[] fa_Pct = Burn_Percent();
-            for (int i = 0; i < 19; i++)
+            for (int i = 0; i < fa_Avail.Length; i++)
             {
                 fa_Con[i] = In.b_Burn ? fa_Avail[i] * fa_Pct[i] : 0;
                 fa_AGF[i] = fa_Avail[i] - fa_Con[i];
@@ -304,12 +304,12 @@ namespace fuelcalc
             // Rows: duff, herb, lichen, moss, shrub, litter, 1, 10, 100 hr, snd 1-5, rot 1-5.
             float[] fa_Fla = { 0, 1, 1, 1, 1, 1, 1, 1, 0.8f, 0.3f, 0.3f, 0.3f, 0.3f, 0.3f, 0.2f, 0.2f, 0.2f, 0.2f, 0.2f };
             int[] ia_Res = { 120, 1, 5, 5, 3, 1, 2, 5, 15, 30, 45, 60, 90, 120, 30, 45, 60, 90, 120 };
-            Array.Clear(fa_EmiFla, 0, 7);
-            Array.Clear(fa_EmiSmo, 0, 7);
+            Array.Clear(fa_EmiFla, 0, fa_EmiFla.Length);
+            Array.Clear(fa_EmiSmo, 0, fa_EmiSmo.Length);
             i_Minutes = 0;
-            for (int i = 0; i < 19; i++) if (fa_Con[i] > 0) i_Minutes = Math.Max(i_Minutes, ia_Res[i]);
-            for (int k = 0; k < 8; k++) faa_Series[k] = new float[i_Minutes];
-            for (int i = 0; i < 19; i++)
+            for (int i = 0; i < fa_Con.Length; i++) if (fa_Con[i] > 0) i_Minutes = Math.Max(i_Minutes, ia_Res[i]);
+            for (int k = 0; k < faa_Series.Length; k++) faa_Series[k] = new float[i_Minutes];
+            for (int i = 0; i < fa_Con.Length; i++)
             {
                 float f_Lb = fa_Con[i] * 2000;
                 if (f_Lb <= 0) continue;
