@@ -2,7 +2,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
-// Start and the small jobs of the main menu.
+// Start and the small items of the main menu.
 public class StartTests
 {
     [Fact]
